@@ -50,5 +50,14 @@ internal static partial class Program
         {
             IsSingleInstance = true;
         }
+
+        /// <summary>Runs the one instance with the main form; a later start hands its command line to onNextInstance.</summary>
+        public static void RunSingleInstance(Form mainForm, StartupNextInstanceEventHandler onNextInstance)
+        {
+            SingleInstanceApplication application = new SingleInstanceApplication();
+            application.MainForm = mainForm;
+            application.StartupNextInstance += onNextInstance;
+            application.Run(Environment.GetCommandLineArgs());
+        }
     }
 }

@@ -122,10 +122,29 @@ internal static partial class ColumnAligner
                 m_tokens.Add(new Token(token, idx));
             }
         }
+
+        public int Count
+        {
+            get { return m_tokens.Count; }
+        }
+
+        public Token this[int index]
+        {
+            get { return m_tokens[index]; }
+        }
     }
 
     private sealed partial class Token
     {
+        // Z80 mnemonics and assembler directives (their operands follow after one space)
+        private static readonly HashSet<string> directives = new HashSet<string>(new string[] {
+            "adc", "add", "and", "bit", "call", "ccf", "cp", "cpd", "cpdr", "cpi", "cpir", "cpl", "daa", "dec", "di", "djnz",
+            "ei", "ex", "exx", "halt", "im", "in", "inc", "ind", "indr", "ini", "inir", "jp", "jr", "ld", "ldd", "lddr", "ldi",
+            "ldir", "neg", "nop", "or", "otdr", "otir", "out", "outd", "outi", "pop", "push", "res", "ret", "reti", "retn",
+            "rl", "rla", "rlc", "rlca", "rld", "rr", "rra", "rrc", "rrca", "rrd", "rst", "sbc", "scf", "set", "sla", "sll",
+            "sra", "srl", "sub", "xor",
+            "org", "equ", "db", "dw", "ds", "defb", "defw", "defs", "defm", "include", "incbin", "end" });
+
         private string m_text;
         private int m_idx;
 
@@ -133,6 +152,32 @@ internal static partial class ColumnAligner
         {
             m_text = text;
             m_idx = index;
+        }
+
+        public string Text
+        {
+            get { return m_text; }
+        }
+
+        /// <summary>Where the token starts in its line.</summary>
+        public int Pos
+        {
+            get { return m_idx; }
+        }
+
+        public bool IsLabel
+        {
+            get { return m_text.EndsWith(":"); }
+        }
+
+        public bool IsComment
+        {
+            get { return m_text.StartsWith(";"); }
+        }
+
+        public bool IsDirective
+        {
+            get { return directives.Contains(m_text); }
         }
     }
     #endregion

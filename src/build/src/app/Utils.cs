@@ -66,6 +66,16 @@ sealed partial class BlockFoldingStrategy : AbstractFoldingStrategy
             m_kind = kind;
         }
 
+        public int Offset
+        {
+            get { return m_offset; }
+        }
+
+        public BlockKind Type
+        {
+            get { return m_kind; }
+        }
+
         public enum BlockKind
         {
             Block = 0,

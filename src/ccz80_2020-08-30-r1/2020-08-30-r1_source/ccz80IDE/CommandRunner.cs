@@ -29,4 +29,23 @@ internal sealed partial class CommandRunner {
     prc.WaitForExit();
     this.exitCode = prc.ExitCode;
   }
+
+  private void AddToLog(object sender, DataReceivedEventArgs e) {
+    if (e.Data != null) {
+      lock (this.logs) {
+        this.logs.Add(e.Data);
+      }
+    }
+  }
+
+  /// <summary>
+  /// The exit code of the command; -1 when it could not be started.
+  /// </summary>
+  public int Run() {
+    return this.exitCode;
+  }
+
+  public string[] GetOutputLines() {
+    return this.logs.ToArray();
+  }
 }

@@ -2,6 +2,7 @@ using ICSharpCode.AvalonEdit;
 using ICSharpCode.AvalonEdit.Document;
 using ICSharpCode.AvalonEdit.Folding;
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 public sealed partial class EditorForm : Form {
@@ -18,8 +19,63 @@ public sealed partial class EditorForm : Form {
     this.editor.Document.Changed += this.DocumentSelectionChanged;
     this.editor.TextArea.Caret.PositionChanged += this.DocumentSelectionChanged;
     this.fm = FoldingManager.Install(this.editor.TextArea);
-    this.DocumentSelectionChanged(Program.GetSettings());
+    this.ApplySettings(Program.GetSettings());
     elementHost.Child = this.editor;
+  }
+
+  public TextEditor GetTextEditor() {
+    return this.editor;
+  }
+
+  public FoldingManager GetFoldingManager() {
+    return this.fm;
+  }
+
+  /// <summary>
+  /// Applies the font, colours, layout and highlighting settings to the editor.
+  /// </summary>
+  public void ApplySettings(EditorSettings cfg) {
+    this.editor.FontFamily = cfg.EditorFontFamily();
+    this.editor.FontSize = cfg.FontSize();
+    this.editor.FontWeight = cfg.DefaultBold() ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
+    this.editor.FontStyle = cfg.DefaultItalic() ? System.Windows.FontStyles.Italic : System.Windows.FontStyles.Normal;
+    this.editor.Foreground = cfg.DefaultForeground();
+    this.editor.Background = cfg.DefaultBackground();
+    this.editor.WordWrap = cfg.WordWrap();
+    this.editor.ShowLineNumbers = cfg.ShowLineNumbers();
+    this.editor.Options.IndentationSize = cfg.IndentSize();
+    this.editor.SyntaxHighlighting = new LanguageHighlighting(cfg);
+  }
+
+  private void DocumentSelectionChanged(object sender, EventArgs e) {
+    if (Program.GetEditorForm() == this) {
+      Program.GetMainForm().UpdateModifiedStatus();
+      Program.GetMainForm().UpdateCaretPositionStatus();
+    }
+  }
+
+  /// <summary>
+  /// Whether the document is a file on disk; a new document is not.
+  /// </summary>
+  public bool HasFile() {
+    return File.Exists(this.Text);
+  }
+
+  public void LoadFile() {
+    this.editor.Load(this.Text);
+  }
+
+  /// <summary>
+  /// Saves the document, asking for a file name first for Save As or a new document.
+  /// </summary>
+  public void Save(bool saveAs) {
+    if (saveAs || !this.HasFile()) {
+      if (saveFileDialog.ShowDialog() != DialogResult.OK) {
+        return;
+      }
+      this.Text = saveFileDialog.FileName;
+    }
+    this.editor.Save(this.Text);
   }
 
   protected override void Dispose(bool disposing) {

@@ -43,16 +43,41 @@ internal sealed partial class LanguageHighlighting : IHighlightingDefinition {
         this.mainRuleSet.Spans.Add(this.CreateSpan("\"", "\"", characterColor, set2));
         {
           foreach (string word in new string[] { "$", "&", "^", "*", "(", ")", "-", "+", "=", "[", "]", "|", "!", ":", "," }) {
-            this.mainRuleSet.Rules.Add(this.CreateRule($@"{word}", errorColor, System.Text.RegularExpressions.RegexOptions.IgnoreCase));
+            this.mainRuleSet.Rules.Add(this.CreateRule(System.Text.RegularExpressions.Regex.Escape(word), errorColor, System.Text.RegularExpressions.RegexOptions.IgnoreCase));
           }
           {
             foreach (string word in new string[] { "~", "/", ">", "<", "?", "#", "%", "." }) {
-              this.mainRuleSet.Rules.Add(this.CreateRule($@"{word}", methodColor, System.Text.RegularExpressions.RegexOptions.IgnoreCase));
+              this.mainRuleSet.Rules.Add(this.CreateRule(System.Text.RegularExpressions.Regex.Escape(word), methodColor, System.Text.RegularExpressions.RegexOptions.IgnoreCase));
             }
           }
         }
       }
     }
+  }
+
+  private HighlightingColor CreateColor(string name, bool bold, bool italic, Brush brush) {
+    HighlightingColor color = new HighlightingColor();
+    color.Name = name;
+    color.FontWeight = bold ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
+    color.FontStyle = italic ? System.Windows.FontStyles.Italic : System.Windows.FontStyles.Normal;
+    color.Foreground = new FixedColorBrush(brush);
+    return color;
+  }
+
+  private HighlightingSpan CreateSpan(string start, string end, HighlightingColor color, HighlightingRuleSet ruleSet) {
+    HighlightingSpan span = new HighlightingSpan();
+    span.StartExpression = new System.Text.RegularExpressions.Regex(start);
+    span.EndExpression = new System.Text.RegularExpressions.Regex(end);
+    span.SpanColor = color;
+    span.RuleSet = ruleSet;
+    return span;
+  }
+
+  private HighlightingRule CreateRule(string pattern, HighlightingColor color, System.Text.RegularExpressions.RegexOptions options) {
+    HighlightingRule rule = new HighlightingRule();
+    rule.Regex = new System.Text.RegularExpressions.Regex(pattern, options);
+    rule.Color = color;
+    return rule;
   }
 
   #region INamedHighlightingDefinition implementation

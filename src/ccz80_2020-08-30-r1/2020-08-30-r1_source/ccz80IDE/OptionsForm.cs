@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 
 public sealed partial class OptionsForm : Form {
@@ -26,6 +28,33 @@ public sealed partial class OptionsForm : Form {
     assembler.Text = Program.GetSettings().LastOpenedFile();
     linker.Text = Program.GetSettings().LastSearchText();
     zxsp48ROMFile.Text = Program.GetSettings().LastFolder();
+  }
+
+  private void BrowseClicked(object sender, EventArgs e) {
+    if (openFileDialog.ShowDialog() == DialogResult.OK) {
+      ccz80.Text = openFileDialog.FileName;
+    }
+  }
+
+  private void OutputFolderClicked(object sender, EventArgs e) {
+    if (romFileDialog.ShowDialog() == DialogResult.OK) {
+      zxsp48ROMFile.Text = Path.GetDirectoryName(romFileDialog.FileName);
+    }
+  }
+
+  private void OkClicked(object sender, EventArgs e) {
+    Program.GetSettings().ThemeName(ccz80.Text);
+    Program.GetSettings().RestoreLastFile(multicode.Checked);
+    Program.GetSettings().TabWidth((int)zspections.Value);
+    Program.GetSettings().AutoSave(showToolTips.Checked);
+    Program.GetSettings().LastOpenedFile(assembler.Text);
+    Program.GetSettings().LastSearchText(linker.Text);
+    Program.GetSettings().LastFolder(zxsp48ROMFile.Text);
+    this.Close();
+  }
+
+  private void CancelClicked(object sender, EventArgs e) {
+    this.Close();
   }
 
   protected override void Dispose(bool disposing) {

@@ -26,7 +26,7 @@ public sealed partial class SearchForm : Form {
   private List<SearchForm.SearchMatch> findResults = new List<SearchForm.SearchMatch>();
   public SearchForm() {
     InitializeComponent();
-    if (Program.GetEditorForm().GetEditor().SelectionLength == 0) {
+    if (Program.GetEditorForm().GetTextEditor().SelectionLength == 0) {
       currentDoc.Checked = true;
       selected.Enabled = false;
     }
@@ -42,7 +42,7 @@ public sealed partial class SearchForm : Form {
     if (index < 0) {
       return;
     }
-    Program.GetMainForm().ScrollDocumentTo(this.findResults[index].GetPosition());
+    Program.GetMainForm().OpenFileAtLocation(this.findResults[index].GetPosition());
   }
 
   private void SearchResultsItemCheck(object sender, ItemCheckEventArgs e) {
@@ -84,16 +84,16 @@ public sealed partial class SearchForm : Form {
     Regex reg = new Regex(this.GetSearchString());
     string replaceText = useRegex.Checked ? textReplaceText.Text : textReplaceText.Text.Replace("\\n", "\n");
     foreach (string filename in openFiles) {
-      EditorForm df = Program.GetMainForm().GetDocumentForm(filename);
-      string text = df.GetEditor().Text;
+      EditorForm df = Program.GetMainForm().FindOpenDocumentByName(filename);
+      string text = df.GetTextEditor().Text;
       foreach (SearchForm.SearchMatch selected in filteredResults) {
         if (selected.GetFilename() == filename) {
           text = reg.Replace(text, replaceText, 1, selected.GetIndex());
         }
       }
-      df.GetEditor().Document.Replace(0, df.GetEditor().Document.TextLength, text);
+      df.GetTextEditor().Document.Replace(0, df.GetTextEditor().Document.TextLength, text);
       if (df.Text == Program.GetEditorForm().Text) {
-        Program.GetMainForm().RefreshDocument();
+        Program.GetMainForm().UpdateModifiedStatus();
       }
     }
     MessageBox.Show($@"{filteredResults.Count} replacements made.", "Replace", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -121,13 +121,13 @@ public sealed partial class SearchForm : Form {
       this.searchResults.Items.Clear();
       this.findResults.Clear();
       if (selected.Checked) {
-        this.FindInDocument(Program.GetEditorForm(), Program.GetEditorForm().GetEditor().SelectedText, Program.GetEditorForm().GetEditor().SelectionStart);
+        this.FindInDocument(Program.GetEditorForm(), Program.GetEditorForm().GetTextEditor().SelectedText, Program.GetEditorForm().GetTextEditor().SelectionStart);
       } else if (this.currentDoc.Checked) {
-        this.FindInDocument(Program.GetEditorForm(), Program.GetEditorForm().GetEditor().Text, 0);
+        this.FindInDocument(Program.GetEditorForm(), Program.GetEditorForm().GetTextEditor().Text, 0);
       } else {
         foreach (Form f in Program.GetMainForm().MdiChildren) {
           EditorForm currDoc = (EditorForm)f;
-          this.FindInDocument(currDoc, currDoc.GetEditor().Text, 0);
+          this.FindInDocument(currDoc, currDoc.GetTextEditor().Text, 0);
         }
       }
       this.UpdateLabel(0);
@@ -138,10 +138,10 @@ public sealed partial class SearchForm : Form {
     try {
       Regex reg = new Regex(this.GetSearchString());
       foreach (Match m in reg.Matches(haystack)) {
-        var line = df.GetEditor().Document.GetLineByOffset(m.Index + offset);
+        var line = df.GetTextEditor().Document.GetLineByOffset(m.Index + offset);
         var res = new SearchForm.SearchMatch(this.findResults.Count, df.Text, line.LineNumber,
                                               offset + (m.Index - line.Offset) + 1,
-                                              df.GetEditor().Text.Substring(line.Offset, line.Length),
+                                              df.GetTextEditor().Text.Substring(line.Offset, line.Length),
                                               offset + m.Index);
         this.findResults.Add(res);
         this.searchResults.Items.Add(res.GetIndexedText());
@@ -394,6 +394,33 @@ public sealed partial class SearchForm : Form {
       this.charPos = charPos;
       lineText = text;
       this.overallIndex = index;
+    }
+
+    public int GetListIndex() {
+      return this.index;
+    }
+
+    public string GetFilename() {
+      return this.filename;
+    }
+
+    public int GetIndex() {
+      return this.overallIndex;
+    }
+
+    public string GetText() {
+      return this.lineText;
+    }
+
+    public string GetIndexedText() {
+      return $@"{this.filename}({this.lineNumber},{this.charPos}): {this.lineText}";
+    }
+
+    /// <summary>
+    /// The match as a message that MainForm.OpenFileAtLocation opens: file, line and column.
+    /// </summary>
+    public string GetPosition() {
+      return StringTable.ResolveString(-1879178211) + StringTable.ResolveString(-1879171821) + this.filename + " " + StringTable.ResolveString(-1879171793) + this.lineNumber + " " + StringTable.ResolveString(-1879171781) + this.charPos;
     }
   }
 }

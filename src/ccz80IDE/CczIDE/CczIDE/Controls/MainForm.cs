@@ -354,7 +354,7 @@ public sealed class MainForm : Form
 	private void MainForm_FormClosed( object sender, FormClosedEventArgs e )
 		{
 		// Save our application settings
-		Program.GetSettings().Save();
+		Program.GetSettings().SaveSettings();
 		}
 
 	private void messageListBox_Click( object sender, EventArgs e )
@@ -416,7 +416,7 @@ public sealed class MainForm : Form
 		indentAllToolStripMenuItem.Enabled = active;
 		unindentAllToolStripMenuItem.Enabled = active;
 		tabIndentAllToolStripMenuItem.Enabled = active;
-		compileToolStripMenuItem.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().GetMainSourceFile() );
+		compileToolStripMenuItem.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() );
 		cascadeToolStripMenuItem.Enabled = active;
 		horizontalTileToolStripMenuItem.Enabled = active;
 		verticalTileToolStripMenuItem.Enabled = active;
@@ -446,7 +446,7 @@ public sealed class MainForm : Form
 		commentToolStripMenuItem1.Enabled = active;
 		uncommentToolStripMenuItem1.Enabled = active;
 		alignColumnsToolStripMenuItem1.Enabled = active;
-		compileToolStripMenuItem1.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().GetMainSourceFile() );
+		compileToolStripMenuItem1.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() );
 		}
 
 	private void UpdateStatusTimer_Tick( object sender, EventArgs e )
@@ -472,7 +472,7 @@ public sealed class MainForm : Form
 		tsbComment.Enabled = active;
 		tsbUncomment.Enabled = active;
 		tsbAlignColumns.Enabled = active;
-		tsbCompile.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().GetMainSourceFile() );
+		tsbCompile.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() );
 		}
 
 	private void UpdateFoldingsTimer_Tick( object sender, EventArgs e )
@@ -903,21 +903,21 @@ public sealed class MainForm : Form
 	/// <summary>Save everything, run the compiler and list its output.</summary>
 	private void Compile()
 		{
-		if ( ( Program.GetEditorForm() != null ) || !string.IsNullOrEmpty( Program.GetSettings().GetMainSourceFile() ) )
+		if ( ( Program.GetEditorForm() != null ) || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() ) )
 			{
 			SaveAllDocuments();
 
 			// The main source file, or else the current document
-			string source = string.IsNullOrEmpty( Program.GetSettings().GetMainSourceFile() ) ? Program.GetEditorForm().Text : Program.GetSettings().GetMainSourceFile();
+			string source = string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() ) ? Program.GetEditorForm().Text : Program.GetSettings().LastOpenedFile();
 			MessageOverlay messageOverlay = new MessageOverlay( StringTable.ResolveString( -1879172035 ) + source + StringTable.ResolveString( -1879171634 ) );
-			string compilerPath = Program.GetSettings().GetCompilerPath();
+			string compilerPath = Program.GetSettings().ThemeName();
 
 			// Construct the command line
 			string arguments = "\"" + source + StringTable.ResolveString( -1879171624 ) +
-								Program.GetSettings().GetCompilerOptions() +
-								( Program.GetSettings().GetCompilerSwitch() ? StringTable.ResolveString( -1879171626 ) : string.Empty ) +
-								( ( Program.GetSettings().GetLibraryFolder().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171614 ) + Program.GetSettings().GetLibraryFolder() + "\"" ) +
-								( ( Program.GetSettings().GetOutputFolder().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171596 ) + Program.GetSettings().GetOutputFolder() + "\"" );
+								Program.GetSettings().TabWidth() +
+								( Program.GetSettings().RestoreLastFile() ? StringTable.ResolveString( -1879171626 ) : string.Empty ) +
+								( ( Program.GetSettings().LastSearchText().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171614 ) + Program.GetSettings().LastSearchText() + "\"" ) +
+								( ( Program.GetSettings().LastFolder().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171596 ) + Program.GetSettings().LastFolder() + "\"" );
 
 			CommandRunner commandRunner = new CommandRunner( compilerPath, arguments, Path.GetDirectoryName( source ) );
 			if ( commandRunner.Run() == -1 )

@@ -1,0 +1,67 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+public sealed partial class AboutForm {
+  private void InitializeComponent() {
+    this.logoPictureBox = new PictureBox();
+    this.titleLabel = new Label();
+    this.versionLabel = new Label();
+    this.descriptionLabel = new Label();
+    this.infoLabel = new Label();
+    this.closeButton = new Button();
+    ((System.ComponentModel.ISupportInitialize)this.logoPictureBox).BeginInit();
+    this.SuspendLayout();
+    this.logoPictureBox.Image = ImageResources.GetBitmap01();
+    this.logoPictureBox.Location = new Point(12, 12);
+    this.logoPictureBox.Name = "logoPictureBox";
+    this.logoPictureBox.Size = new Size(64, 64);
+    this.logoPictureBox.SizeMode = PictureBoxSizeMode.CenterImage;
+    this.logoPictureBox.TabStop = false;
+    this.titleLabel.AutoSize = true;
+    this.titleLabel.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold);
+    this.titleLabel.Location = new Point(90, 12);
+    this.titleLabel.Name = "titleLabel";
+    this.titleLabel.Text = "ccz80 IDE";
+    this.versionLabel.AutoSize = true;
+    this.versionLabel.Location = new Point(91, 36);
+    this.versionLabel.Name = "versionLabel";
+    this.versionLabel.Text = "Version 2020-08-30-r1";
+    this.descriptionLabel.Location = new Point(91, 58);
+    this.descriptionLabel.Name = "descriptionLabel";
+    this.descriptionLabel.Size = new Size(300, 30);
+    this.descriptionLabel.Text = "An editor for ccz80, the C-like language for Z80 computers, and for Z80 assembly.";
+    this.infoLabel.Location = new Point(91, 92);
+    this.infoLabel.Name = "infoLabel";
+    this.infoLabel.Size = new Size(300, 30);
+    this.infoLabel.Text = "Build runs the ccz80 compiler chosen in Build > Options and lists its messages.";
+    this.closeButton.DialogResult = DialogResult.Cancel;
+    this.closeButton.Location = new Point(316, 130);
+    this.closeButton.Name = "closeButton";
+    this.closeButton.Size = new Size(75, 23);
+    this.closeButton.TabIndex = 0;
+    this.closeButton.Text = "Close";
+    this.closeButton.UseVisualStyleBackColor = true;
+    this.AcceptButton = this.closeButton;
+    this.AutoScaleDimensions = new SizeF(6f, 13f);
+    this.AutoScaleMode = AutoScaleMode.Font;
+    this.CancelButton = this.closeButton;
+    this.ClientSize = new Size(403, 165);
+    this.Controls.Add(this.logoPictureBox);
+    this.Controls.Add(this.titleLabel);
+    this.Controls.Add(this.versionLabel);
+    this.Controls.Add(this.descriptionLabel);
+    this.Controls.Add(this.infoLabel);
+    this.Controls.Add(this.closeButton);
+    this.FormBorderStyle = FormBorderStyle.FixedDialog;
+    this.MaximizeBox = false;
+    this.MinimizeBox = false;
+    this.Name = "AboutForm";
+    this.ShowIcon = false;
+    this.ShowInTaskbar = false;
+    this.StartPosition = FormStartPosition.CenterParent;
+    this.Text = "About";
+    ((System.ComponentModel.ISupportInitialize)this.logoPictureBox).EndInit();
+    this.ResumeLayout(false);
+    this.PerformLayout();
+  }
+}
