@@ -32,7 +32,7 @@ sealed partial class BlockFoldingStrategy : AbstractFoldingStrategy
                 else if (txt.StartsWith(StringTable.ResolveString(-1879176993)))
                 {
                     if (delimiterStack.Peek().Type != OpenBlock.BlockKind.Block) throw new Exception();
-                    newFoldings.Add(new NewFolding(delimiterStack.Pop().Offset, line.Offset + txt.IndexOf(StringTable.ResolveString(-1879176993)) + 1));
+                    newFoldings.Add(new NewFolding(delimiterStack.Pop().Offset, line.Offset + line.Length - txt.Length + txt.IndexOf(StringTable.ResolveString(-1879176993)) + 1));
                 }
                 else if (txt.StartsWith(StringTable.ResolveString(-1879179132)))
                 {
@@ -41,7 +41,7 @@ sealed partial class BlockFoldingStrategy : AbstractFoldingStrategy
                 else if (txt.StartsWith(StringTable.ResolveString(-1879179116)))
                 {
                     if (delimiterStack.Peek().Type != OpenBlock.BlockKind.Loop) throw new Exception();
-                    newFoldings.Add(new NewFolding(delimiterStack.Pop().Offset, line.Offset + txt.IndexOf(StringTable.ResolveString(-1879179116)) + 12));
+                    newFoldings.Add(new NewFolding(delimiterStack.Pop().Offset, line.Offset + line.Length - txt.Length + txt.IndexOf(StringTable.ResolveString(-1879179116)) + 12));
                 }
             } catch {
                 firstErrorOffset = (delimiterStack.Count > 0 ? delimiterStack.Pop().Offset : line.Offset);

@@ -472,6 +472,7 @@ public sealed class MainForm : Form
 		tsbComment.Enabled = active;
 		tsbUncomment.Enabled = active;
 		tsbAlignColumns.Enabled = active;
+		tsbFontSettings.Enabled = true;
 		tsbCompile.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() );
 		}
 
