@@ -39,12 +39,11 @@ namespace ICSharpCode.AvalonEdit.Document
     /// <summary>One line of a document; a snapshot that is rebuilt after every change.</summary>
     public class DocumentLine
     {
-        internal DocumentLine(int lineNumber, int offset, int length, int delimiterLength)
+        internal DocumentLine(int lineNumber, int offset, int length)
         {
             LineNumber = lineNumber;
             Offset = offset;
             Length = length;
-            TotalLength = length + delimiterLength;
         }
 
         public int LineNumber { get; }
@@ -53,9 +52,6 @@ namespace ICSharpCode.AvalonEdit.Document
 
         /// <summary>Length without the line break.</summary>
         public int Length { get; }
-
-        /// <summary>Length with the line break.</summary>
-        public int TotalLength { get; }
 
         public int EndOffset => Offset + Length;
 
@@ -209,11 +205,11 @@ namespace ICSharpCode.AvalonEdit.Document
                 if (c != '\r' && c != '\n')
                     continue;
                 int delimiter = (c == '\r' && i + 1 < text.Length && text[i + 1] == '\n') ? 2 : 1;
-                list.Add(new DocumentLine(list.Count + 1, start, i - start, delimiter));
+                list.Add(new DocumentLine(list.Count + 1, start, i - start));
                 i += delimiter - 1;
                 start = i + 1;
             }
-            list.Add(new DocumentLine(list.Count + 1, start, text.Length - start, 0));
+            list.Add(new DocumentLine(list.Count + 1, start, text.Length - start));
             for (int i = 1; i < list.Count; i++)
             {
                 list[i].PreviousLine = list[i - 1];

@@ -7,10 +7,6 @@ namespace ICSharpCode.AvalonEdit.Editing
     /// <summary>Holds a document with its caret and selection (a plain class, not a control).</summary>
     public class TextArea
     {
-        public TextArea() : this(new TextDocument())
-        {
-        }
-
         public TextArea(TextDocument document)
         {
             Document = document ?? throw new ArgumentNullException(nameof(document));

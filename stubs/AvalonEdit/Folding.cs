@@ -8,10 +8,6 @@ namespace ICSharpCode.AvalonEdit.Folding
     /// <summary>A foldable range of offsets.</summary>
     public class NewFolding
     {
-        public NewFolding()
-        {
-        }
-
         public NewFolding(int start, int end)
         {
             StartOffset = start;
