@@ -63,6 +63,7 @@ public sealed partial class EditorForm : Form {
 
   public void LoadFile() {
     this.editor.Load(this.Text);
+    this.DocumentSelectionChanged(this, EventArgs.Empty);
   }
 
   /// <summary>
@@ -76,6 +77,7 @@ public sealed partial class EditorForm : Form {
       this.Text = saveFileDialog.FileName;
     }
     this.editor.Save(this.Text);
+    this.DocumentSelectionChanged(this, EventArgs.Empty);
   }
 
   protected override void Dispose(bool disposing) {
