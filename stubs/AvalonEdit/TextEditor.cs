@@ -36,10 +36,6 @@ namespace ICSharpCode.AvalonEdit
 
         public IHighlightingDefinition SyntaxHighlighting { get; set; }
 
-        public bool ShowLineNumbers { get; set; }
-
-        public bool WordWrap { get; set; }
-
         /// <summary>Set by every document change.</summary>
         public bool IsModified { get; set; }
 
@@ -57,9 +53,10 @@ namespace ICSharpCode.AvalonEdit
 
         public string SelectedText => TextArea.Selection.GetText(Document);
 
+        /// <summary>The start of the selection; the caret offset when the selection is empty.</summary>
         public int SelectionStart
         {
-            get { return TextArea.Selection.StartOffset; }
+            get { return TextArea.Selection.IsEmpty ? CaretOffset : TextArea.Selection.StartOffset; }
             set { Select(value, SelectionLength); }
         }
 

@@ -37,12 +37,10 @@ public sealed partial class EditorForm : Form {
   public void ApplySettings(EditorSettings cfg) {
     this.editor.FontFamily = cfg.EditorFontFamily();
     this.editor.FontSize = cfg.FontSize();
-    this.editor.FontWeight = cfg.DefaultBold() ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
-    this.editor.FontStyle = cfg.DefaultItalic() ? System.Windows.FontStyles.Italic : System.Windows.FontStyles.Normal;
+    this.editor.FontWeight = cfg.ShowLineNumbers() ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
+    this.editor.FontStyle = cfg.WordWrap() ? System.Windows.FontStyles.Italic : System.Windows.FontStyles.Normal;
     this.editor.Foreground = cfg.DefaultForeground();
     this.editor.Background = cfg.DefaultBackground();
-    this.editor.WordWrap = cfg.WordWrap();
-    this.editor.ShowLineNumbers = cfg.ShowLineNumbers();
     this.editor.Options.IndentationSize = cfg.IndentSize();
     this.editor.SyntaxHighlighting = new LanguageHighlighting(cfg);
   }
