@@ -25,7 +25,7 @@ internal sealed partial class LanguageHighlighting : IHighlightingDefinition {
 
     this.namedHighlightingColors.AddRange(new HighlightingColor[] { commentColor, typeColor, keywordColor, preprocessorColor, operatorColor, characterColor, errorColor, methodColor });
 
-    this.mainRuleSet.Spans.Add(this.CreateSpan("#", "\\n", commentColor, null));
+    this.mainRuleSet.Spans.Add(this.CreateSpan("#", "$", commentColor, null));
     this.mainRuleSet.Rules.Add(this.CreateRule(@"\b(?:ADC|ADD|AND|BIT|CCF|CP|CPD|CPDR|CPI|CPIR|CPL|DAA|DEC|DEFCONT|DEFGROUP|DEFINE|DEFLABELAT|DEFLABELCONT|DEFLABELVAR|DEFPAGE|DEFVARS|DEFVARSATCONTROLLEDPAGE|DI|DJNZ|DNEG|EI|EMIT|EMITSTR|EMITVARS|EMITVARSSTR|EX|EXX|GROUPADDR|HALT|IM|IN|IN0|INC|IND|INDR|INH|INI|INIR|INIRES|JP|JR|LD|LDD|LDDR|LDI|LDIR|LDIRES|LINE|MLT|MULT|NEG|NOP|OR|OTDM|OTDMR|OTIM|OTIMR|OTDR|OTIR|OUT|OUT0|OUTD|OUTI|RES|RET|RETI|RETN|RL|RLA|RLC|RLCA|RLD|RR|RRA|RRC|RRCA|RRD|RST|SBC|SET|SIS|SLL|SLP|SRA|SRL|SUB|TST|TSTIO|XOR)\b", typeColor, System.Text.RegularExpressions.RegexOptions.IgnoreCase));
     foreach (string word in new string[] { "ALIGN", "ASMPC", "BYTE", "DC", "DM", "DEFINED", "DEFC", "DB", "DEFB", "DS", "DEFINEDMACRO", "DEFM", "DW", "DEFW", "DHSTR", "GROUPSIZE", "HSTR", "INCLUDE", "ISASCUINT", "ISDIGIT", "ISNUMBER" }) {
       this.mainRuleSet.Rules.Add(this.CreateRule("\\b" + word + "\\b", keywordColor, System.Text.RegularExpressions.RegexOptions.IgnoreCase));

@@ -591,7 +591,9 @@ public sealed class MainForm : Form
 		if ( Program.GetEditorForm() != null )
 			{
 			TextEditor editor = Program.GetEditorForm().GetTextEditor();
-			editor.Document.Remove( editor.SelectionStart, ( editor.SelectionLength == 0 ) ? 1 : editor.SelectionLength );
+			DocumentLine line = editor.Document.GetLineByOffset( editor.SelectionStart );
+			int length = ( editor.SelectionStart < line.EndOffset || line.NextLine == null ) ? Math.Min( 1, line.EndOffset - editor.SelectionStart ) : line.NextLine.Offset - line.EndOffset;
+			editor.Document.Remove( editor.SelectionStart, ( editor.SelectionLength == 0 ) ? length : editor.SelectionLength );
 			}
 		}
 
