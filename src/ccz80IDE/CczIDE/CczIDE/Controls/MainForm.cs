@@ -592,8 +592,8 @@ public sealed class MainForm : Form
 			{
 			TextEditor editor = Program.GetEditorForm().GetTextEditor();
 			DocumentLine line = editor.Document.GetLineByOffset( editor.SelectionStart );
-			int length = ( editor.SelectionStart < line.EndOffset || line.NextLine == null ) ? Math.Min( 1, line.EndOffset - editor.SelectionStart ) : line.NextLine.Offset - line.EndOffset;
-			editor.Document.Remove( editor.SelectionStart, ( editor.SelectionLength == 0 ) ? length : editor.SelectionLength );
+			int end = ( editor.SelectionStart < line.EndOffset ) ? editor.SelectionStart + 1 : ( line.NextLine == null ) ? line.EndOffset : line.NextLine.Offset;
+			editor.Document.Remove( editor.SelectionStart, ( editor.SelectionLength == 0 ) ? end - editor.SelectionStart : editor.SelectionLength );
 			}
 		}
 
