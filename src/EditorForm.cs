@@ -37,8 +37,8 @@ public sealed partial class EditorForm : Form {
   public void ApplySettings(EditorSettings cfg) {
     this.editor.FontFamily = cfg.EditorFontFamily();
     this.editor.FontSize = cfg.FontSize();
-    this.editor.FontWeight = cfg.ShowLineNumbers() ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
-    this.editor.FontStyle = cfg.WordWrap() ? System.Windows.FontStyles.Italic : System.Windows.FontStyles.Normal;
+    this.editor.FontWeight = cfg.FontBold() ? System.Windows.FontWeights.Bold : System.Windows.FontWeights.Normal;
+    this.editor.FontStyle = cfg.FontItalic() ? System.Windows.FontStyles.Italic : System.Windows.FontStyles.Normal;
     this.editor.Foreground = cfg.DefaultForeground();
     this.editor.Background = cfg.DefaultBackground();
     this.editor.Options.IndentationSize = cfg.IndentSize();

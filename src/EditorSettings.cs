@@ -10,25 +10,25 @@ public sealed class EditorSettings
 
     private FontFamily editorFontFamily;
     private double fontSize;
-    private bool wordWrap;
-    private bool showLineNumbers;
+    private bool fontItalic;
+    private bool fontBold;
     private Brush defaultForeground;
     private Brush defaultBackground;
-    private bool defaultBold;
-    private bool defaultItalic;
-    private bool defaultUnderline;
-    private bool defaultStrikethrough;
+    private bool tabIndents;
+    private bool useTabs;
+    private bool autoCompleteDoBlock;
+    private bool autoCompleteSingleQuote;
     private int indentSize;
+    private bool autoCompleteDoubleQuote;
+    private bool autoCompleteBracket;
+    private bool autoCompleteQuote;
+    private bool autoCompleteCurlyBrace;
+    private bool bracketBlock;
+    private Brush highlightForeground;
+    private Brush highlightBackground;
+    private Brush commentForeground;
     private bool commentBold;
     private bool commentItalic;
-    private bool commentUnderline;
-    private bool commentStrikethrough;
-    private bool showWhitespace;
-    private Brush numberForeground;
-    private Brush stringForeground;
-    private Brush commentForeground;
-    private bool numberBold;
-    private bool numberItalic;
     private Brush typeForeground;
     private bool typeBold;
     private bool typeItalic;
@@ -50,13 +50,13 @@ public sealed class EditorSettings
     private Brush methodForeground;
     private bool methodBold;
     private bool methodItalic;
-    private string themeName;
-    private int tabWidth;
+    private string compilerPath;
+    private int optimizationLevel;
     private bool autoSave;
-    private bool restoreLastFile;
-    private string lastOpenedFile;
-    private string lastSearchText;
-    private string lastFolder;
+    private bool multipleCodeBlocks;
+    private string mainSourceFile;
+    private string libraryFolder;
+    private string outputFolder;
 
     public EditorSettings()
     {
@@ -80,10 +80,10 @@ public sealed class EditorSettings
                             FontSize((double)int.Parse(parts[1]));
                             break;
                         case 2:
-                            WordWrap(ColorHelper.ParseBool(parts[1]));
+                            FontItalic(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 3:
-                            ShowLineNumbers(ColorHelper.ParseBool(parts[1]));
+                            FontBold(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 4:
                             DefaultForeground(ColorHelper.ParseBrush(parts[1]));
@@ -92,49 +92,49 @@ public sealed class EditorSettings
                             DefaultBackground(ColorHelper.ParseBrush(parts[1]));
                             break;
                         case 6:
-                            DefaultBold(ColorHelper.ParseBool(parts[1]));
+                            TabIndents(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 7:
-                            DefaultItalic(ColorHelper.ParseBool(parts[1]));
+                            UseTabs(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 8:
-                            DefaultUnderline(ColorHelper.ParseBool(parts[1]));
+                            AutoCompleteDoBlock(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 9:
-                            DefaultStrikethrough(ColorHelper.ParseBool(parts[1]));
+                            AutoCompleteSingleQuote(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 10:
                             IndentSize(int.Parse(parts[1]));
                             break;
                         case 11:
-                            CommentBold(ColorHelper.ParseBool(parts[1]));
+                            AutoCompleteDoubleQuote(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 12:
-                            CommentItalic(ColorHelper.ParseBool(parts[1]));
+                            AutoCompleteBracket(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 13:
-                            CommentUnderline(ColorHelper.ParseBool(parts[1]));
+                            AutoCompleteQuote(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 14:
-                            CommentStrikethrough(ColorHelper.ParseBool(parts[1]));
+                            AutoCompleteCurlyBrace(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 15:
-                            ShowWhitespace(ColorHelper.ParseBool(parts[1]));
+                            BracketBlock(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 16:
-                            NumberForeground(ColorHelper.ParseBrush(parts[1]));
+                            HighlightForeground(ColorHelper.ParseBrush(parts[1]));
                             break;
                         case 17:
-                            StringForeground(ColorHelper.ParseBrush(parts[1]));
+                            HighlightBackground(ColorHelper.ParseBrush(parts[1]));
                             break;
                         case 18:
                             CommentForeground(ColorHelper.ParseBrush(parts[1]));
                             break;
                         case 19:
-                            NumberBold(ColorHelper.ParseBool(parts[1]));
+                            CommentBold(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 20:
-                            NumberItalic(ColorHelper.ParseBool(parts[1]));
+                            CommentItalic(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 21:
                             TypeForeground(ColorHelper.ParseBrush(parts[1]));
@@ -200,25 +200,25 @@ public sealed class EditorSettings
                             MethodItalic(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 42:
-                            ThemeName(parts[1]);
+                            CompilerPath(parts[1]);
                             break;
                         case 43:
-                            TabWidth(int.Parse(parts[1]));
+                            OptimizationLevel(int.Parse(parts[1]));
                             break;
                         case 44:
                             AutoSave(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 45:
-                            RestoreLastFile(ColorHelper.ParseBool(parts[1]));
+                            MultipleCodeBlocks(ColorHelper.ParseBool(parts[1]));
                             break;
                         case 46:
-                            LastOpenedFile(parts[1]);
+                            MainSourceFile(parts[1]);
                             break;
                         case 47:
-                            LastSearchText(parts[1]);
+                            LibraryFolder(parts[1]);
                             break;
                         case 48:
-                            LastFolder(parts[1]);
+                            OutputFolder(parts[1]);
                             break;
                         default:
                             throw new Exception();
@@ -321,24 +321,24 @@ public sealed class EditorSettings
         fontSize = value;
     }
 
-    public bool WordWrap()
+    public bool FontItalic()
     {
-        return wordWrap;
+        return fontItalic;
     }
 
-    public void WordWrap(bool value)
+    public void FontItalic(bool value)
     {
-        wordWrap = value;
+        fontItalic = value;
     }
 
-    public bool ShowLineNumbers()
+    public bool FontBold()
     {
-        return showLineNumbers;
+        return fontBold;
     }
 
-    public void ShowLineNumbers(bool value)
+    public void FontBold(bool value)
     {
-        showLineNumbers = value;
+        fontBold = value;
     }
 
     public Brush DefaultForeground()
@@ -361,44 +361,44 @@ public sealed class EditorSettings
         defaultBackground = value;
     }
 
-    public bool DefaultBold()
+    public bool TabIndents()
     {
-        return defaultBold;
+        return tabIndents;
     }
 
-    public void DefaultBold(bool value)
+    public void TabIndents(bool value)
     {
-        defaultBold = value;
+        tabIndents = value;
     }
 
-    public bool DefaultItalic()
+    public bool UseTabs()
     {
-        return defaultItalic;
+        return useTabs;
     }
 
-    public void DefaultItalic(bool value)
+    public void UseTabs(bool value)
     {
-        defaultItalic = value;
+        useTabs = value;
     }
 
-    public bool DefaultUnderline()
+    public bool AutoCompleteDoBlock()
     {
-        return defaultUnderline;
+        return autoCompleteDoBlock;
     }
 
-    public void DefaultUnderline(bool value)
+    public void AutoCompleteDoBlock(bool value)
     {
-        defaultUnderline = value;
+        autoCompleteDoBlock = value;
     }
 
-    public bool DefaultStrikethrough()
+    public bool AutoCompleteSingleQuote()
     {
-        return defaultStrikethrough;
+        return autoCompleteSingleQuote;
     }
 
-    public void DefaultStrikethrough(bool value)
+    public void AutoCompleteSingleQuote(bool value)
     {
-        defaultStrikethrough = value;
+        autoCompleteSingleQuote = value;
     }
 
     public int IndentSize()
@@ -409,6 +409,86 @@ public sealed class EditorSettings
     public void IndentSize(int value)
     {
         indentSize = value;
+    }
+
+    public bool AutoCompleteDoubleQuote()
+    {
+        return autoCompleteDoubleQuote;
+    }
+
+    public void AutoCompleteDoubleQuote(bool value)
+    {
+        autoCompleteDoubleQuote = value;
+    }
+
+    public bool AutoCompleteBracket()
+    {
+        return autoCompleteBracket;
+    }
+
+    public void AutoCompleteBracket(bool value)
+    {
+        autoCompleteBracket = value;
+    }
+
+    public bool AutoCompleteQuote()
+    {
+        return autoCompleteQuote;
+    }
+
+    public void AutoCompleteQuote(bool value)
+    {
+        autoCompleteQuote = value;
+    }
+
+    public bool AutoCompleteCurlyBrace()
+    {
+        return autoCompleteCurlyBrace;
+    }
+
+    public void AutoCompleteCurlyBrace(bool value)
+    {
+        autoCompleteCurlyBrace = value;
+    }
+
+    public bool BracketBlock()
+    {
+        return bracketBlock;
+    }
+
+    public void BracketBlock(bool value)
+    {
+        bracketBlock = value;
+    }
+
+    public Brush HighlightForeground()
+    {
+        return highlightForeground;
+    }
+
+    public void HighlightForeground(Brush value)
+    {
+        highlightForeground = value;
+    }
+
+    public Brush HighlightBackground()
+    {
+        return highlightBackground;
+    }
+
+    public void HighlightBackground(Brush value)
+    {
+        highlightBackground = value;
+    }
+
+    public Brush CommentForeground()
+    {
+        return commentForeground;
+    }
+
+    public void CommentForeground(Brush value)
+    {
+        commentForeground = value;
     }
 
     public bool CommentBold()
@@ -429,86 +509,6 @@ public sealed class EditorSettings
     public void CommentItalic(bool value)
     {
         commentItalic = value;
-    }
-
-    public bool CommentUnderline()
-    {
-        return commentUnderline;
-    }
-
-    public void CommentUnderline(bool value)
-    {
-        commentUnderline = value;
-    }
-
-    public bool CommentStrikethrough()
-    {
-        return commentStrikethrough;
-    }
-
-    public void CommentStrikethrough(bool value)
-    {
-        commentStrikethrough = value;
-    }
-
-    public bool ShowWhitespace()
-    {
-        return showWhitespace;
-    }
-
-    public void ShowWhitespace(bool value)
-    {
-        showWhitespace = value;
-    }
-
-    public Brush NumberForeground()
-    {
-        return numberForeground;
-    }
-
-    public void NumberForeground(Brush value)
-    {
-        numberForeground = value;
-    }
-
-    public Brush StringForeground()
-    {
-        return stringForeground;
-    }
-
-    public void StringForeground(Brush value)
-    {
-        stringForeground = value;
-    }
-
-    public Brush CommentForeground()
-    {
-        return commentForeground;
-    }
-
-    public void CommentForeground(Brush value)
-    {
-        commentForeground = value;
-    }
-
-    public bool NumberBold()
-    {
-        return numberBold;
-    }
-
-    public void NumberBold(bool value)
-    {
-        numberBold = value;
-    }
-
-    public bool NumberItalic()
-    {
-        return numberItalic;
-    }
-
-    public void NumberItalic(bool value)
-    {
-        numberItalic = value;
     }
 
     public Brush TypeForeground()
@@ -721,24 +721,24 @@ public sealed class EditorSettings
         methodItalic = value;
     }
 
-    public string ThemeName()
+    public string CompilerPath()
     {
-        return themeName;
+        return compilerPath;
     }
 
-    public void ThemeName(string value)
+    public void CompilerPath(string value)
     {
-        themeName = value;
+        compilerPath = value;
     }
 
-    public int TabWidth()
+    public int OptimizationLevel()
     {
-        return tabWidth;
+        return optimizationLevel;
     }
 
-    public void TabWidth(int value)
+    public void OptimizationLevel(int value)
     {
-        tabWidth = value;
+        optimizationLevel = value;
     }
 
     public bool AutoSave()
@@ -751,44 +751,44 @@ public sealed class EditorSettings
         autoSave = value;
     }
 
-    public bool RestoreLastFile()
+    public bool MultipleCodeBlocks()
     {
-        return restoreLastFile;
+        return multipleCodeBlocks;
     }
 
-    public void RestoreLastFile(bool value)
+    public void MultipleCodeBlocks(bool value)
     {
-        restoreLastFile = value;
+        multipleCodeBlocks = value;
     }
 
-    public string LastOpenedFile()
+    public string MainSourceFile()
     {
-        return lastOpenedFile;
+        return mainSourceFile;
     }
 
-    public void LastOpenedFile(string value)
+    public void MainSourceFile(string value)
     {
-        lastOpenedFile = value;
+        mainSourceFile = value;
     }
 
-    public string LastSearchText()
+    public string LibraryFolder()
     {
-        return lastSearchText;
+        return libraryFolder;
     }
 
-    public void LastSearchText(string value)
+    public void LibraryFolder(string value)
     {
-        lastSearchText = value;
+        libraryFolder = value;
     }
 
-    public string LastFolder()
+    public string OutputFolder()
     {
-        return lastFolder;
+        return outputFolder;
     }
 
-    public void LastFolder(string value)
+    public void OutputFolder(string value)
     {
-        lastFolder = value;
+        outputFolder = value;
     }
 
     public void SaveSettings()
@@ -799,25 +799,25 @@ public sealed class EditorSettings
             string[] lines = new string[49];
             lines[0] = StringTable.ResolveString(-1879168670) + EditorFontFamily().Source;
             lines[1] = StringTable.ResolveString(-1879168652) + FontSize();
-            lines[2] = StringTable.ResolveString(-1879168764) + WordWrap();
-            lines[3] = StringTable.ResolveString(-1879168746) + ShowLineNumbers();
+            lines[2] = StringTable.ResolveString(-1879168764) + FontItalic();
+            lines[3] = StringTable.ResolveString(-1879168746) + FontBold();
             lines[4] = StringTable.ResolveString(-1879168730) + DefaultForeground();
             lines[5] = StringTable.ResolveString(-1879168312) + DefaultBackground();
-            lines[6] = StringTable.ResolveString(-1879168294) + DefaultBold();
-            lines[7] = StringTable.ResolveString(-1879168284) + DefaultItalic();
-            lines[8] = StringTable.ResolveString(-1879168372) + DefaultUnderline();
-            lines[9] = StringTable.ResolveString(-1879168343) + DefaultStrikethrough();
+            lines[6] = StringTable.ResolveString(-1879168294) + TabIndents();
+            lines[7] = StringTable.ResolveString(-1879168284) + UseTabs();
+            lines[8] = StringTable.ResolveString(-1879168372) + AutoCompleteDoBlock();
+            lines[9] = StringTable.ResolveString(-1879168343) + AutoCompleteSingleQuote();
             lines[10] = StringTable.ResolveString(-1879168335) + IndentSize();
-            lines[11] = StringTable.ResolveString(-1879168424) + CommentBold();
-            lines[12] = StringTable.ResolveString(-1879168403) + CommentItalic();
-            lines[13] = StringTable.ResolveString(-1879168385) + CommentUnderline();
-            lines[14] = StringTable.ResolveString(-1879168497) + CommentStrikethrough();
-            lines[15] = StringTable.ResolveString(-1879168490) + ShowWhitespace();
-            lines[16] = StringTable.ResolveString(-1879168474) + NumberForeground();
-            lines[17] = StringTable.ResolveString(-1879168063) + StringForeground();
+            lines[11] = StringTable.ResolveString(-1879168424) + AutoCompleteDoubleQuote();
+            lines[12] = StringTable.ResolveString(-1879168403) + AutoCompleteBracket();
+            lines[13] = StringTable.ResolveString(-1879168385) + AutoCompleteQuote();
+            lines[14] = StringTable.ResolveString(-1879168497) + AutoCompleteCurlyBrace();
+            lines[15] = StringTable.ResolveString(-1879168490) + BracketBlock();
+            lines[16] = StringTable.ResolveString(-1879168474) + HighlightForeground();
+            lines[17] = StringTable.ResolveString(-1879168063) + HighlightBackground();
             lines[18] = StringTable.ResolveString(-1879168020) + CommentForeground();
-            lines[19] = StringTable.ResolveString(-1879168016) + NumberBold();
-            lines[20] = StringTable.ResolveString(-1879168123) + NumberItalic();
+            lines[19] = StringTable.ResolveString(-1879168016) + CommentBold();
+            lines[20] = StringTable.ResolveString(-1879168123) + CommentItalic();
             lines[21] = StringTable.ResolveString(-1879168088) + TypeForeground();
             lines[22] = StringTable.ResolveString(-1879168070) + TypeBold();
             lines[23] = StringTable.ResolveString(-1879168179) + TypeItalic();
@@ -839,13 +839,13 @@ public sealed class EditorSettings
             lines[39] = StringTable.ResolveString(-1879170035) + MethodForeground();
             lines[40] = StringTable.ResolveString(-1879170032) + MethodBold();
             lines[41] = StringTable.ResolveString(-1879170012) + MethodItalic();
-            lines[42] = StringTable.ResolveString(-1879169994) + ThemeName();
-            lines[43] = StringTable.ResolveString(-1879169594) + TabWidth();
+            lines[42] = StringTable.ResolveString(-1879169994) + CompilerPath();
+            lines[43] = StringTable.ResolveString(-1879169594) + OptimizationLevel();
             lines[44] = StringTable.ResolveString(-1879169583) + AutoSave();
-            lines[45] = StringTable.ResolveString(-1879169553) + RestoreLastFile();
-            lines[46] = StringTable.ResolveString(-1879169542) + LastOpenedFile();
-            lines[47] = StringTable.ResolveString(-1879169655) + LastSearchText();
-            lines[48] = StringTable.ResolveString(-1879169659) + LastFolder();
+            lines[45] = StringTable.ResolveString(-1879169553) + MultipleCodeBlocks();
+            lines[46] = StringTable.ResolveString(-1879169542) + MainSourceFile();
+            lines[47] = StringTable.ResolveString(-1879169655) + LibraryFolder();
+            lines[48] = StringTable.ResolveString(-1879169659) + OutputFolder();
             File.WriteAllLines(path, lines);
         }
         catch
@@ -858,25 +858,25 @@ public sealed class EditorSettings
     {
         EditorFontFamily(ColorHelper.ParseFontFamily(StringTable.ResolveString(-1879169712)));
         FontSize(14d);
-        WordWrap(false);
-        ShowLineNumbers(false);
+        FontItalic(false);
+        FontBold(false);
         DefaultBackground(Brushes.White);
         DefaultForeground(Brushes.Black);
-        DefaultBold(true);
-        DefaultItalic(true);
-        DefaultUnderline(true);
-        DefaultStrikethrough(true);
+        TabIndents(true);
+        UseTabs(true);
+        AutoCompleteDoBlock(true);
+        AutoCompleteSingleQuote(true);
         IndentSize(2);
-        CommentBold(false);
-        CommentItalic(false);
-        CommentUnderline(false);
-        CommentStrikethrough(true);
-        ShowWhitespace(false);
-        StringForeground(Brushes.Yellow);
-        NumberForeground(Brushes.Blue);
+        AutoCompleteDoubleQuote(false);
+        AutoCompleteBracket(false);
+        AutoCompleteQuote(false);
+        AutoCompleteCurlyBrace(true);
+        BracketBlock(false);
+        HighlightBackground(Brushes.Yellow);
+        HighlightForeground(Brushes.Blue);
         CommentForeground(Brushes.Lime);
-        NumberBold(true);
-        NumberItalic(false);
+        CommentBold(true);
+        CommentItalic(false);
         TypeForeground(Brushes.Maroon);
         TypeBold(true);
         TypeItalic(true);
@@ -898,12 +898,12 @@ public sealed class EditorSettings
         MethodForeground(Brushes.Navy);
         MethodBold(false);
         MethodItalic(true);
-        ThemeName(Path.GetFullPath(Path.Combine(Application.StartupPath, StringTable.ResolveString(-1879169681))));
-        TabWidth(0);
+        CompilerPath(Path.GetFullPath(Path.Combine(Application.StartupPath, StringTable.ResolveString(-1879169681))));
+        OptimizationLevel(0);
         AutoSave(false);
-        RestoreLastFile(false);
-        LastOpenedFile(string.Empty);
-        LastSearchText(string.Empty);
-        LastFolder(string.Empty);
+        MultipleCodeBlocks(false);
+        MainSourceFile(string.Empty);
+        LibraryFolder(string.Empty);
+        OutputFolder(string.Empty);
     }
 }

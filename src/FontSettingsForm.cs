@@ -59,14 +59,14 @@ public sealed class FontSettingsForm : Form
         
         fontNameLabel.Text = Program.GetSettings().EditorFontFamily().ToString();
         fontSizeLabel.Text = Program.GetSettings().FontSize().ToString();
-        fontItalicCheckBox.Checked = Program.GetSettings().WordWrap();
-        fontBoldCheckBox.Checked = Program.GetSettings().ShowLineNumbers();
+        fontItalicCheckBox.Checked = Program.GetSettings().FontItalic();
+        fontBoldCheckBox.Checked = Program.GetSettings().FontBold();
         foreColorLabel.BackColor = ColorHelper.bg(Program.GetSettings().DefaultForeground());
         backColorLabel.BackColor = ColorHelper.bg(Program.GetSettings().DefaultBackground());
-        highlightForeColorLabel.BackColor = ColorHelper.bg(Program.GetSettings().NumberForeground());
-        highlightBackColorLabel.BackColor = ColorHelper.bg(Program.GetSettings().StringForeground());
-        commentBoldCheckBox.Checked = Program.GetSettings().NumberBold();
-        commentItalicCheckBox.Checked = Program.GetSettings().NumberItalic();
+        highlightForeColorLabel.BackColor = ColorHelper.bg(Program.GetSettings().HighlightForeground());
+        highlightBackColorLabel.BackColor = ColorHelper.bg(Program.GetSettings().HighlightBackground());
+        commentBoldCheckBox.Checked = Program.GetSettings().CommentBold();
+        commentItalicCheckBox.Checked = Program.GetSettings().CommentItalic();
         commentColorLabel.BackColor = ColorHelper.bg(Program.GetSettings().CommentForeground());
         stringBoldCheckBox.Checked = Program.GetSettings().TypeBold();
         stringItalicCheckBox.Checked = Program.GetSettings().TypeItalic();
@@ -89,15 +89,15 @@ public sealed class FontSettingsForm : Form
         searchBoldCheckBox.Checked = Program.GetSettings().MethodBold();
         searchItalicCheckBox.Checked = Program.GetSettings().MethodItalic();
         searchColorLabel.BackColor = ColorHelper.bg(Program.GetSettings().MethodForeground());
-        curlyBraceCheckBox.Checked = Program.GetSettings().CommentStrikethrough();
-        bracketCheckBox.Checked = Program.GetSettings().CommentItalic();
-        quoteCheckBox.Checked = Program.GetSettings().CommentUnderline();
-        doubleQuoteCheckBox.Checked = Program.GetSettings().CommentBold();
-        singleQuoteCheckBox.Checked = Program.GetSettings().DefaultStrikethrough();
-        doBlockCheckBox.Checked = Program.GetSettings().DefaultUnderline();
-        tabIndentsCheckBox.Checked = Program.GetSettings().DefaultBold();
-        useTabsCheckBox.Checked = Program.GetSettings().DefaultItalic();
-        bracketBlockCheckBox.Checked = Program.GetSettings().ShowWhitespace();
+        curlyBraceCheckBox.Checked = Program.GetSettings().AutoCompleteCurlyBrace();
+        bracketCheckBox.Checked = Program.GetSettings().AutoCompleteBracket();
+        quoteCheckBox.Checked = Program.GetSettings().AutoCompleteQuote();
+        doubleQuoteCheckBox.Checked = Program.GetSettings().AutoCompleteDoubleQuote();
+        singleQuoteCheckBox.Checked = Program.GetSettings().AutoCompleteSingleQuote();
+        doBlockCheckBox.Checked = Program.GetSettings().AutoCompleteDoBlock();
+        tabIndentsCheckBox.Checked = Program.GetSettings().TabIndents();
+        useTabsCheckBox.Checked = Program.GetSettings().UseTabs();
+        bracketBlockCheckBox.Checked = Program.GetSettings().BracketBlock();
 
         indentSizeNumericUpDown.Value = (decimal)Program.GetSettings().IndentSize();
     }
@@ -129,14 +129,14 @@ public sealed class FontSettingsForm : Form
     {
         Program.GetSettings().EditorFontFamily(ColorHelper.ParseFontFamily(fontNameLabel.Text));
         Program.GetSettings().FontSize(double.Parse(fontSizeLabel.Text));
-        Program.GetSettings().WordWrap(fontItalicCheckBox.Checked);
-        Program.GetSettings().ShowLineNumbers(fontBoldCheckBox.Checked);
+        Program.GetSettings().FontItalic(fontItalicCheckBox.Checked);
+        Program.GetSettings().FontBold(fontBoldCheckBox.Checked);
         Program.GetSettings().DefaultForeground(ColorHelper.bg(foreColorLabel.BackColor));
         Program.GetSettings().DefaultBackground(ColorHelper.bg(backColorLabel.BackColor));
-        Program.GetSettings().NumberForeground(ColorHelper.bg(highlightForeColorLabel.BackColor));
-        Program.GetSettings().StringForeground(ColorHelper.bg(highlightBackColorLabel.BackColor));
-        Program.GetSettings().NumberBold(commentBoldCheckBox.Checked);
-        Program.GetSettings().NumberItalic(commentItalicCheckBox.Checked);
+        Program.GetSettings().HighlightForeground(ColorHelper.bg(highlightForeColorLabel.BackColor));
+        Program.GetSettings().HighlightBackground(ColorHelper.bg(highlightBackColorLabel.BackColor));
+        Program.GetSettings().CommentBold(commentBoldCheckBox.Checked);
+        Program.GetSettings().CommentItalic(commentItalicCheckBox.Checked);
         Program.GetSettings().CommentForeground(ColorHelper.bg(commentColorLabel.BackColor));
         Program.GetSettings().TypeBold(stringBoldCheckBox.Checked);
         Program.GetSettings().TypeItalic(stringItalicCheckBox.Checked);
@@ -159,15 +159,15 @@ public sealed class FontSettingsForm : Form
         Program.GetSettings().MethodBold(searchBoldCheckBox.Checked);
         Program.GetSettings().MethodItalic(searchItalicCheckBox.Checked);
         Program.GetSettings().MethodForeground(ColorHelper.bg(searchColorLabel.BackColor));
-        Program.GetSettings().CommentStrikethrough(curlyBraceCheckBox.Checked);
-        Program.GetSettings().CommentItalic(bracketCheckBox.Checked);
-        Program.GetSettings().CommentUnderline(quoteCheckBox.Checked);
-        Program.GetSettings().CommentBold(doubleQuoteCheckBox.Checked);
-        Program.GetSettings().DefaultStrikethrough(singleQuoteCheckBox.Checked);
-        Program.GetSettings().DefaultUnderline(doBlockCheckBox.Checked);
-        Program.GetSettings().DefaultBold(tabIndentsCheckBox.Checked);
-        Program.GetSettings().DefaultItalic(useTabsCheckBox.Checked);
-        Program.GetSettings().ShowWhitespace(bracketBlockCheckBox.Checked);
+        Program.GetSettings().AutoCompleteCurlyBrace(curlyBraceCheckBox.Checked);
+        Program.GetSettings().AutoCompleteBracket(bracketCheckBox.Checked);
+        Program.GetSettings().AutoCompleteQuote(quoteCheckBox.Checked);
+        Program.GetSettings().AutoCompleteDoubleQuote(doubleQuoteCheckBox.Checked);
+        Program.GetSettings().AutoCompleteSingleQuote(singleQuoteCheckBox.Checked);
+        Program.GetSettings().AutoCompleteDoBlock(doBlockCheckBox.Checked);
+        Program.GetSettings().TabIndents(tabIndentsCheckBox.Checked);
+        Program.GetSettings().UseTabs(useTabsCheckBox.Checked);
+        Program.GetSettings().BracketBlock(bracketBlockCheckBox.Checked);
         Program.GetSettings().IndentSize((int)indentSizeNumericUpDown.Value);
 
         Close();

@@ -14,7 +14,7 @@ internal sealed partial class LanguageHighlighting : IHighlightingDefinition {
   internal LanguageHighlighting(EditorSettings cfg) {
     this.mainRuleSet.Name = "CCZ80";
 
-    HighlightingColor commentColor = this.CreateColor("Comment", cfg.NumberBold(), cfg.NumberItalic(), cfg.CommentForeground());
+    HighlightingColor commentColor = this.CreateColor("Comment", cfg.CommentBold(), cfg.CommentItalic(), cfg.CommentForeground());
     HighlightingColor typeColor = this.CreateColor("Int_Keyword", cfg.TypeBold(), cfg.TypeItalic(), cfg.TypeForeground());
     HighlightingColor keywordColor = this.CreateColor("Keyword", cfg.KeywordBold(), cfg.KeywordItalic(), cfg.KeywordForeground());
     HighlightingColor preprocessorColor = this.CreateColor("Int_PreProc", cfg.PreprocessorBold(), cfg.PreprocessorItalic(), cfg.PreprocessorForeground());

@@ -416,7 +416,7 @@ public sealed class MainForm : Form
 		indentAllToolStripMenuItem.Enabled = active;
 		unindentAllToolStripMenuItem.Enabled = active;
 		tabIndentAllToolStripMenuItem.Enabled = active;
-		compileToolStripMenuItem.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() );
+		compileToolStripMenuItem.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().MainSourceFile() );
 		cascadeToolStripMenuItem.Enabled = active;
 		horizontalTileToolStripMenuItem.Enabled = active;
 		verticalTileToolStripMenuItem.Enabled = active;
@@ -446,7 +446,7 @@ public sealed class MainForm : Form
 		commentToolStripMenuItem1.Enabled = active;
 		uncommentToolStripMenuItem1.Enabled = active;
 		alignColumnsToolStripMenuItem1.Enabled = active;
-		compileToolStripMenuItem1.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() );
+		compileToolStripMenuItem1.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().MainSourceFile() );
 		}
 
 	private void UpdateStatusTimer_Tick( object sender, EventArgs e )
@@ -473,7 +473,7 @@ public sealed class MainForm : Form
 		tsbUncomment.Enabled = active;
 		tsbAlignColumns.Enabled = active;
 		tsbFontSettings.Enabled = true;
-		tsbCompile.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() );
+		tsbCompile.Enabled = active || !string.IsNullOrEmpty( Program.GetSettings().MainSourceFile() );
 		}
 
 	private void UpdateFoldingsTimer_Tick( object sender, EventArgs e )
@@ -906,21 +906,21 @@ public sealed class MainForm : Form
 	/// <summary>Save everything, run the compiler and list its output.</summary>
 	private void Compile()
 		{
-		if ( ( Program.GetEditorForm() != null ) || !string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() ) )
+		if ( ( Program.GetEditorForm() != null ) || !string.IsNullOrEmpty( Program.GetSettings().MainSourceFile() ) )
 			{
 			SaveAllDocuments();
 
 			// The main source file, or else the current document
-			string source = string.IsNullOrEmpty( Program.GetSettings().LastOpenedFile() ) ? Program.GetEditorForm().Text : Program.GetSettings().LastOpenedFile();
+			string source = string.IsNullOrEmpty( Program.GetSettings().MainSourceFile() ) ? Program.GetEditorForm().Text : Program.GetSettings().MainSourceFile();
 			MessageOverlay messageOverlay = new MessageOverlay( StringTable.ResolveString( -1879172035 ) + source + StringTable.ResolveString( -1879171634 ) );
-			string compilerPath = Program.GetSettings().ThemeName();
+			string compilerPath = Program.GetSettings().CompilerPath();
 
 			// Construct the command line
 			string arguments = "\"" + source + StringTable.ResolveString( -1879171624 ) +
-								Program.GetSettings().TabWidth() +
-								( Program.GetSettings().RestoreLastFile() ? StringTable.ResolveString( -1879171626 ) : string.Empty ) +
-								( ( Program.GetSettings().LastSearchText().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171614 ) + Program.GetSettings().LastSearchText() + "\"" ) +
-								( ( Program.GetSettings().LastFolder().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171596 ) + Program.GetSettings().LastFolder() + "\"" );
+								Program.GetSettings().OptimizationLevel() +
+								( Program.GetSettings().MultipleCodeBlocks() ? StringTable.ResolveString( -1879171626 ) : string.Empty ) +
+								( ( Program.GetSettings().LibraryFolder().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171614 ) + Program.GetSettings().LibraryFolder() + "\"" ) +
+								( ( Program.GetSettings().OutputFolder().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171596 ) + Program.GetSettings().OutputFolder() + "\"" );
 
 			CommandRunner commandRunner = new CommandRunner( compilerPath, arguments, Path.GetDirectoryName( source ) );
 			if ( commandRunner.Run() == -1 )

@@ -21,13 +21,13 @@ public sealed partial class OptionsForm : Form {
 
   public OptionsForm() {
     InitializeComponent();
-    ccz80.Text = Program.GetSettings().ThemeName();
-    multicode.Checked = Program.GetSettings().RestoreLastFile();
-    zspections.Value = Program.GetSettings().TabWidth();
+    ccz80.Text = Program.GetSettings().CompilerPath();
+    multicode.Checked = Program.GetSettings().MultipleCodeBlocks();
+    zspections.Value = Program.GetSettings().OptimizationLevel();
     showToolTips.Checked = Program.GetSettings().AutoSave();
-    assembler.Text = Program.GetSettings().LastOpenedFile();
-    linker.Text = Program.GetSettings().LastSearchText();
-    zxsp48ROMFile.Text = Program.GetSettings().LastFolder();
+    assembler.Text = Program.GetSettings().MainSourceFile();
+    linker.Text = Program.GetSettings().LibraryFolder();
+    zxsp48ROMFile.Text = Program.GetSettings().OutputFolder();
   }
 
   private void BrowseClicked(object sender, EventArgs e) {
@@ -43,13 +43,13 @@ public sealed partial class OptionsForm : Form {
   }
 
   private void OkClicked(object sender, EventArgs e) {
-    Program.GetSettings().ThemeName(ccz80.Text);
-    Program.GetSettings().RestoreLastFile(multicode.Checked);
-    Program.GetSettings().TabWidth((int)zspections.Value);
+    Program.GetSettings().CompilerPath(ccz80.Text);
+    Program.GetSettings().MultipleCodeBlocks(multicode.Checked);
+    Program.GetSettings().OptimizationLevel((int)zspections.Value);
     Program.GetSettings().AutoSave(showToolTips.Checked);
-    Program.GetSettings().LastOpenedFile(assembler.Text);
-    Program.GetSettings().LastSearchText(linker.Text);
-    Program.GetSettings().LastFolder(zxsp48ROMFile.Text);
+    Program.GetSettings().MainSourceFile(assembler.Text);
+    Program.GetSettings().LibraryFolder(linker.Text);
+    Program.GetSettings().OutputFolder(zxsp48ROMFile.Text);
     this.Close();
   }
 
