@@ -6,50 +6,50 @@ public sealed partial class OptionsForm : Form {
   private System.ComponentModel.IContainer components;
   private Button okButton;
   private Button cancelButton;
-  private Label ccz80;
-  private NumericUpDown zspections;
-  private CheckBox showToolTips;
-  private TextBox linker;
-  private TextBox assembler;
+  private Label compilerPathLabel;
+  private NumericUpDown optimizationNumericUpDown;
+  private CheckBox autoSaveCheckBox;
+  private TextBox libraryFolderTextBox;
+  private TextBox mainSourceTextBox;
   private OpenFileDialog openFileDialog;
   private GroupBox settingsGroup;
-  private Label zxsp48ROMFile;
+  private Label outputFolderLabel;
   private Label infoLabel;
-  private OpenFileDialog romFileDialog;
+  private OpenFileDialog outputFolderDialog;
   private Button browseButton;
-  private CheckBox multicode;
+  private CheckBox multipleCodeBlocksCheckBox;
 
   public OptionsForm() {
     InitializeComponent();
-    ccz80.Text = Program.GetSettings().CompilerPath();
-    multicode.Checked = Program.GetSettings().MultipleCodeBlocks();
-    zspections.Value = Program.GetSettings().OptimizationLevel();
-    showToolTips.Checked = Program.GetSettings().AutoSave();
-    assembler.Text = Program.GetSettings().MainSourceFile();
-    linker.Text = Program.GetSettings().LibraryFolder();
-    zxsp48ROMFile.Text = Program.GetSettings().OutputFolder();
+    compilerPathLabel.Text = Program.GetSettings().CompilerPath();
+    multipleCodeBlocksCheckBox.Checked = Program.GetSettings().MultipleCodeBlocks();
+    optimizationNumericUpDown.Value = Program.GetSettings().OptimizationLevel();
+    autoSaveCheckBox.Checked = Program.GetSettings().AutoSave();
+    mainSourceTextBox.Text = Program.GetSettings().MainSourceFile();
+    libraryFolderTextBox.Text = Program.GetSettings().LibraryFolder();
+    outputFolderLabel.Text = Program.GetSettings().OutputFolder();
   }
 
   private void BrowseClicked(object sender, EventArgs e) {
     if (openFileDialog.ShowDialog() == DialogResult.OK) {
-      ccz80.Text = openFileDialog.FileName;
+      compilerPathLabel.Text = openFileDialog.FileName;
     }
   }
 
   private void OutputFolderClicked(object sender, EventArgs e) {
-    if (romFileDialog.ShowDialog() == DialogResult.OK) {
-      zxsp48ROMFile.Text = Path.GetDirectoryName(romFileDialog.FileName);
+    if (outputFolderDialog.ShowDialog() == DialogResult.OK) {
+      outputFolderLabel.Text = Path.GetDirectoryName(outputFolderDialog.FileName);
     }
   }
 
   private void OkClicked(object sender, EventArgs e) {
-    Program.GetSettings().CompilerPath(ccz80.Text);
-    Program.GetSettings().MultipleCodeBlocks(multicode.Checked);
-    Program.GetSettings().OptimizationLevel((int)zspections.Value);
-    Program.GetSettings().AutoSave(showToolTips.Checked);
-    Program.GetSettings().MainSourceFile(assembler.Text);
-    Program.GetSettings().LibraryFolder(linker.Text);
-    Program.GetSettings().OutputFolder(zxsp48ROMFile.Text);
+    Program.GetSettings().CompilerPath(compilerPathLabel.Text);
+    Program.GetSettings().MultipleCodeBlocks(multipleCodeBlocksCheckBox.Checked);
+    Program.GetSettings().OptimizationLevel((int)optimizationNumericUpDown.Value);
+    Program.GetSettings().AutoSave(autoSaveCheckBox.Checked);
+    Program.GetSettings().MainSourceFile(mainSourceTextBox.Text);
+    Program.GetSettings().LibraryFolder(libraryFolderTextBox.Text);
+    Program.GetSettings().OutputFolder(outputFolderLabel.Text);
     this.Close();
   }
 
