@@ -11,7 +11,7 @@ public sealed partial class AboutForm {
     this.closeButton = new Button();
     ((System.ComponentModel.ISupportInitialize)this.logoPictureBox).BeginInit();
     this.SuspendLayout();
-    this.logoPictureBox.Image = ImageResources.GetBitmap01();
+    this.logoPictureBox.Image = ImageResources.GetAboutBitmap();
     this.logoPictureBox.Location = new Point(12, 12);
     this.logoPictureBox.Name = "logoPictureBox";
     this.logoPictureBox.Size = new Size(64, 64);

@@ -19,13 +19,13 @@ internal static class ColorHelper
         return new SolidColorBrush((Color)ColorConverter.ConvertFromString(text));
     }
 
-    public static System.Drawing.Color bg(Brush brush)
+    public static System.Drawing.Color ToDrawingColor(Brush brush)
     {
         Color color = ((SolidColorBrush)brush).Color;
         return System.Drawing.Color.FromArgb(color.A, color.R, color.G, color.B);
     }
 
-    public static Brush bg(System.Drawing.Color color)
+    public static Brush ToBrush(System.Drawing.Color color)
     {
         return new SolidColorBrush(Color.FromArgb(color.A, color.R, color.G, color.B));
     }

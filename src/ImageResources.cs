@@ -36,127 +36,127 @@ internal sealed class ImageResources
 		ImageResources.culture = culture;
 	}
 
-	internal static Bitmap GetBitmap01()
+	internal static Bitmap GetAboutBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879169770), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap02()
+	internal static Bitmap GetCommentBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879175748), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap03()
+	internal static Bitmap GetCompileBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879174651), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap04()
+	internal static Bitmap GetCopyBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879174771), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap05()
+	internal static Bitmap GetCutBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879174683), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap06()
+	internal static Bitmap GetFindBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879179022), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap07()
+	internal static Bitmap GetFormatColumnsBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879169758), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap08()
+	internal static Bitmap GetGoToLineDialogBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879171891), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Icon GetIcon01()
+	internal static Icon GetIcon()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879169332), culture);
 		return (Icon)resource;
 	}
 
-	internal static Bitmap GetBitmap09()
+	internal static Bitmap GetIndentBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879174862), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap10()
+	internal static Bitmap GetNextLabelBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879169320), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap11()
+	internal static Bitmap GetPasteBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879174761), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap12()
+	internal static Bitmap GetPreviousLabelBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879169301), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap13()
+	internal static Bitmap GetRedoBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879174691), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap14()
+	internal static Bitmap GetSaveBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879175157), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap15()
+	internal static Bitmap GetSaveAllBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879169294), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap16()
+	internal static Bitmap GetSettingsBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879169408), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap17()
+	internal static Bitmap GetUncommentBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879174524), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap18()
+	internal static Bitmap GetUndoBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879175116), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap19()
+	internal static Bitmap GetUnindentBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879174447), culture);
 		return (Bitmap)resource;
 	}
 
-	internal static Bitmap GetBitmap20()
+	internal static Bitmap GetZoomBitmap()
 	{
 		object resource = GetResourceManager().GetObject(StringTable.ResolveString(-1879169378), culture);
 		return (Bitmap)resource;

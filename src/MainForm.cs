@@ -1512,7 +1512,7 @@ public sealed class MainForm : Form
 		// 
 		// saveToolStripMenuItem
 		// 
-		this.saveToolStripMenuItem.Image = ImageResources.GetBitmap14();
+		this.saveToolStripMenuItem.Image = ImageResources.GetSaveBitmap();
 		this.saveToolStripMenuItem.Name = StringTable.ResolveString( -1879172804 );
 		this.saveToolStripMenuItem.ShortcutKeys = Keys.S | Keys.Control;
 		this.saveToolStripMenuItem.Size = new Size( 210, 22 );
@@ -1529,7 +1529,7 @@ public sealed class MainForm : Form
 		// 
 		// saveAllToolStripMenuItem
 		// 
-		this.saveAllToolStripMenuItem.Image = ImageResources.GetBitmap15();
+		this.saveAllToolStripMenuItem.Image = ImageResources.GetSaveAllBitmap();
 		this.saveAllToolStripMenuItem.Name = StringTable.ResolveString( -1879172367 );
 		this.saveAllToolStripMenuItem.ShortcutKeys = Keys.S | Keys.Shift | Keys.Control;
 		this.saveAllToolStripMenuItem.Size = new Size( 210, 22 );
@@ -1588,7 +1588,7 @@ public sealed class MainForm : Form
 		// 
 		// undoToolStripMenuItem
 		// 
-		this.undoToolStripMenuItem.Image = ImageResources.GetBitmap18();
+		this.undoToolStripMenuItem.Image = ImageResources.GetUndoBitmap();
 		this.undoToolStripMenuItem.Name = StringTable.ResolveString( -1879172587 );
 		this.undoToolStripMenuItem.ShortcutKeys = Keys.Z | Keys.Control;
 		this.undoToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1597,7 +1597,7 @@ public sealed class MainForm : Form
 		// 
 		// redoToolStripMenuItem
 		// 
-		this.redoToolStripMenuItem.Image = ImageResources.GetBitmap13();
+		this.redoToolStripMenuItem.Image = ImageResources.GetRedoBitmap();
 		this.redoToolStripMenuItem.Name = StringTable.ResolveString( -1879172557 );
 		this.redoToolStripMenuItem.ShortcutKeys = Keys.Y | Keys.Control;
 		this.redoToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1606,7 +1606,7 @@ public sealed class MainForm : Form
 		// 
 		// cutToolStripMenuItem
 		// 
-		this.cutToolStripMenuItem.Image = ImageResources.GetBitmap05();
+		this.cutToolStripMenuItem.Image = ImageResources.GetCutBitmap();
 		this.cutToolStripMenuItem.Name = StringTable.ResolveString( -1879172143 );
 		this.cutToolStripMenuItem.ShortcutKeys = Keys.X | Keys.Control;
 		this.cutToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1615,7 +1615,7 @@ public sealed class MainForm : Form
 		// 
 		// copyToolStripMenuItem
 		// 
-		this.copyToolStripMenuItem.Image = ImageResources.GetBitmap04();
+		this.copyToolStripMenuItem.Image = ImageResources.GetCopyBitmap();
 		this.copyToolStripMenuItem.Name = StringTable.ResolveString( -1879172099 );
 		this.copyToolStripMenuItem.ShortcutKeys = Keys.C | Keys.Control;
 		this.copyToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1624,7 +1624,7 @@ public sealed class MainForm : Form
 		// 
 		// pasteToolStripMenuItem
 		// 
-		this.pasteToolStripMenuItem.Image = ImageResources.GetBitmap11();
+		this.pasteToolStripMenuItem.Image = ImageResources.GetPasteBitmap();
 		this.pasteToolStripMenuItem.Name = StringTable.ResolveString( -1879172197 );
 		this.pasteToolStripMenuItem.ShortcutKeys = Keys.V | Keys.Control;
 		this.pasteToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1657,7 +1657,7 @@ public sealed class MainForm : Form
 		// 
 		// findToolStripMenuItem
 		// 
-		this.findToolStripMenuItem.Image = ImageResources.GetBitmap06();
+		this.findToolStripMenuItem.Image = ImageResources.GetFindBitmap();
 		this.findToolStripMenuItem.Name = StringTable.ResolveString( -1879172335 );
 		this.findToolStripMenuItem.ShortcutKeys = Keys.F | Keys.Control;
 		this.findToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1666,7 +1666,7 @@ public sealed class MainForm : Form
 		// 
 		// gotoToolStripMenuItem
 		// 
-		this.gotoToolStripMenuItem.Image = ImageResources.GetBitmap08();
+		this.gotoToolStripMenuItem.Image = ImageResources.GetGoToLineDialogBitmap();
 		this.gotoToolStripMenuItem.Name = StringTable.ResolveString( -1879173947 );
 		this.gotoToolStripMenuItem.ShortcutKeys = Keys.G | Keys.Control;
 		this.gotoToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1691,7 +1691,7 @@ public sealed class MainForm : Form
 		// 
 		// gotoNextLabelToolStripMenuItem
 		// 
-		this.gotoNextLabelToolStripMenuItem.Image = ImageResources.GetBitmap10();
+		this.gotoNextLabelToolStripMenuItem.Image = ImageResources.GetNextLabelBitmap();
 		this.gotoNextLabelToolStripMenuItem.Name = StringTable.ResolveString( -1879174071 );
 		this.gotoNextLabelToolStripMenuItem.ShortcutKeys = Keys.M | Keys.Control;
 		this.gotoNextLabelToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1700,7 +1700,7 @@ public sealed class MainForm : Form
 		// 
 		// gotoPreviousLabelToolStripMenuItem
 		// 
-		this.gotoPreviousLabelToolStripMenuItem.Image = ImageResources.GetBitmap12();
+		this.gotoPreviousLabelToolStripMenuItem.Image = ImageResources.GetPreviousLabelBitmap();
 		this.gotoPreviousLabelToolStripMenuItem.Name = StringTable.ResolveString( -1879174024 );
 		this.gotoPreviousLabelToolStripMenuItem.ShortcutKeys = Keys.M | Keys.Shift | Keys.Control;
 		this.gotoPreviousLabelToolStripMenuItem.Size = new Size( 267, 22 );
@@ -1731,7 +1731,7 @@ public sealed class MainForm : Form
 		// 
 		// indentSelectedToolStripMenuItem
 		// 
-		this.indentSelectedToolStripMenuItem.Image = ImageResources.GetBitmap09();
+		this.indentSelectedToolStripMenuItem.Image = ImageResources.GetIndentBitmap();
 		this.indentSelectedToolStripMenuItem.Name = StringTable.ResolveString( -1879173683 );
 		this.indentSelectedToolStripMenuItem.ShortcutKeys = Keys.T | Keys.Control;
 		this.indentSelectedToolStripMenuItem.Size = new Size( 270, 22 );
@@ -1740,7 +1740,7 @@ public sealed class MainForm : Form
 		// 
 		// unindentSelectedToolStripMenuItem
 		// 
-		this.unindentSelectedToolStripMenuItem.Image = ImageResources.GetBitmap19();
+		this.unindentSelectedToolStripMenuItem.Image = ImageResources.GetUnindentBitmap();
 		this.unindentSelectedToolStripMenuItem.Name = StringTable.ResolveString( -1879173663 );
 		this.unindentSelectedToolStripMenuItem.ShortcutKeys = Keys.T | Keys.Shift | Keys.Control;
 		this.unindentSelectedToolStripMenuItem.Size = new Size( 270, 22 );
@@ -1749,7 +1749,7 @@ public sealed class MainForm : Form
 		// 
 		// commentToolStripMenuItem
 		// 
-		this.commentToolStripMenuItem.Image = ImageResources.GetBitmap02();
+		this.commentToolStripMenuItem.Image = ImageResources.GetCommentBitmap();
 		this.commentToolStripMenuItem.Name = StringTable.ResolveString( -1879173735 );
 		this.commentToolStripMenuItem.ShortcutKeys = Keys.Q | Keys.Control;
 		this.commentToolStripMenuItem.Size = new Size( 270, 22 );
@@ -1758,7 +1758,7 @@ public sealed class MainForm : Form
 		// 
 		// uncommentToolStripMenuItem
 		// 
-		this.uncommentToolStripMenuItem.Image = ImageResources.GetBitmap17();
+		this.uncommentToolStripMenuItem.Image = ImageResources.GetUncommentBitmap();
 		this.uncommentToolStripMenuItem.Name = StringTable.ResolveString( -1879173697 );
 		this.uncommentToolStripMenuItem.ShortcutKeys = Keys.Q | Keys.Shift | Keys.Control;
 		this.uncommentToolStripMenuItem.Size = new Size( 270, 22 );
@@ -1783,7 +1783,7 @@ public sealed class MainForm : Form
 		// 
 		// alignColumnsToolStripMenuItem
 		// 
-		this.alignColumnsToolStripMenuItem.Image = ImageResources.GetBitmap07();
+		this.alignColumnsToolStripMenuItem.Image = ImageResources.GetFormatColumnsBitmap();
 		this.alignColumnsToolStripMenuItem.Name = StringTable.ResolveString( -1879173827 );
 		this.alignColumnsToolStripMenuItem.ShortcutKeys = Keys.B | Keys.Control;
 		this.alignColumnsToolStripMenuItem.Size = new Size( 270, 22 );
@@ -1824,7 +1824,7 @@ public sealed class MainForm : Form
 		// 
 		// fontSettingsToolStripMenuItem
 		// 
-		this.fontSettingsToolStripMenuItem.Image = ImageResources.GetBitmap20();
+		this.fontSettingsToolStripMenuItem.Image = ImageResources.GetZoomBitmap();
 		this.fontSettingsToolStripMenuItem.Name = StringTable.ResolveString( -1879173174 );
 		this.fontSettingsToolStripMenuItem.ShortcutKeys = Keys.F8;
 		this.fontSettingsToolStripMenuItem.Size = new Size( 147, 22 );
@@ -1843,7 +1843,7 @@ public sealed class MainForm : Form
 		// 
 		// compileToolStripMenuItem
 		// 
-		this.compileToolStripMenuItem.Image = ImageResources.GetBitmap03();
+		this.compileToolStripMenuItem.Image = ImageResources.GetCompileBitmap();
 		this.compileToolStripMenuItem.Name = StringTable.ResolveString( -1879173246 );
 		this.compileToolStripMenuItem.ShortcutKeys = Keys.F9;
 		this.compileToolStripMenuItem.Size = new Size( 153, 22 );
@@ -1966,7 +1966,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbSave.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbSave.Enabled = false;
-		this.tsbSave.Image = ImageResources.GetBitmap14();
+		this.tsbSave.Image = ImageResources.GetSaveBitmap();
 		this.tsbSave.ImageTransparentColor = Color.Magenta;
 		this.tsbSave.Name = StringTable.ResolveString( -1879175043 );
 		this.tsbSave.Size = new Size( 23, 22 );
@@ -1977,7 +1977,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbSaveAll.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbSaveAll.Enabled = false;
-		this.tsbSaveAll.Image = ImageResources.GetBitmap15();
+		this.tsbSaveAll.Image = ImageResources.GetSaveAllBitmap();
 		this.tsbSaveAll.ImageTransparentColor = Color.Magenta;
 		this.tsbSaveAll.Name = StringTable.ResolveString( -1879175162 );
 		this.tsbSaveAll.Size = new Size( 23, 22 );
@@ -1988,7 +1988,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbUndo.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbUndo.Enabled = false;
-		this.tsbUndo.Image = ImageResources.GetBitmap18();
+		this.tsbUndo.Image = ImageResources.GetUndoBitmap();
 		this.tsbUndo.ImageTransparentColor = Color.Magenta;
 		this.tsbUndo.Name = StringTable.ResolveString( -1879175130 );
 		this.tsbUndo.Size = new Size( 23, 22 );
@@ -1999,7 +1999,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbRedo.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbRedo.Enabled = false;
-		this.tsbRedo.Image = ImageResources.GetBitmap13();
+		this.tsbRedo.Image = ImageResources.GetRedoBitmap();
 		this.tsbRedo.ImageTransparentColor = Color.Magenta;
 		this.tsbRedo.Name = StringTable.ResolveString( -1879174705 );
 		this.tsbRedo.Size = new Size( 23, 22 );
@@ -2010,7 +2010,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbCut.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbCut.Enabled = false;
-		this.tsbCut.Image = ImageResources.GetBitmap05();
+		this.tsbCut.Image = ImageResources.GetCutBitmap();
 		this.tsbCut.ImageTransparentColor = Color.Magenta;
 		this.tsbCut.Name = StringTable.ResolveString( -1879174680 );
 		this.tsbCut.Size = new Size( 23, 22 );
@@ -2021,7 +2021,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbCopy.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbCopy.Enabled = false;
-		this.tsbCopy.Image = ImageResources.GetBitmap04();
+		this.tsbCopy.Image = ImageResources.GetCopyBitmap();
 		this.tsbCopy.ImageTransparentColor = Color.Magenta;
 		this.tsbCopy.Name = StringTable.ResolveString( -1879174657 );
 		this.tsbCopy.Size = new Size( 23, 22 );
@@ -2032,7 +2032,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbPaste.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbPaste.Enabled = false;
-		this.tsbPaste.Image = ImageResources.GetBitmap11();
+		this.tsbPaste.Image = ImageResources.GetPasteBitmap();
 		this.tsbPaste.ImageTransparentColor = Color.Magenta;
 		this.tsbPaste.Name = StringTable.ResolveString( -1879174760 );
 		this.tsbPaste.Size = new Size( 23, 22 );
@@ -2043,7 +2043,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbFind.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbFind.Enabled = false;
-		this.tsbFind.Image = ImageResources.GetBitmap06();
+		this.tsbFind.Image = ImageResources.GetFindBitmap();
 		this.tsbFind.ImageTransparentColor = Color.Magenta;
 		this.tsbFind.Name = StringTable.ResolveString( -1879174749 );
 		this.tsbFind.Size = new Size( 23, 22 );
@@ -2054,7 +2054,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbGoto.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbGoto.Enabled = false;
-		this.tsbGoto.Image = ImageResources.GetBitmap08();
+		this.tsbGoto.Image = ImageResources.GetGoToLineDialogBitmap();
 		this.tsbGoto.ImageTransparentColor = Color.Magenta;
 		this.tsbGoto.Name = StringTable.ResolveString( -1879174840 );
 		this.tsbGoto.Size = new Size( 23, 22 );
@@ -2065,7 +2065,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbNextLabel.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbNextLabel.Enabled = false;
-		this.tsbNextLabel.Image = ImageResources.GetBitmap10();
+		this.tsbNextLabel.Image = ImageResources.GetNextLabelBitmap();
 		this.tsbNextLabel.ImageTransparentColor = Color.Magenta;
 		this.tsbNextLabel.Name = StringTable.ResolveString( -1879174842 );
 		this.tsbNextLabel.Size = new Size( 23, 22 );
@@ -2076,7 +2076,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbPreviousLabel.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbPreviousLabel.Enabled = false;
-		this.tsbPreviousLabel.Image = ImageResources.GetBitmap12();
+		this.tsbPreviousLabel.Image = ImageResources.GetPreviousLabelBitmap();
 		this.tsbPreviousLabel.ImageTransparentColor = Color.Magenta;
 		this.tsbPreviousLabel.Name = StringTable.ResolveString( -1879174800 );
 		this.tsbPreviousLabel.Size = new Size( 23, 22 );
@@ -2087,7 +2087,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbIndent.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbIndent.Enabled = false;
-		this.tsbIndent.Image = ImageResources.GetBitmap09();
+		this.tsbIndent.Image = ImageResources.GetIndentBitmap();
 		this.tsbIndent.ImageTransparentColor = Color.Magenta;
 		this.tsbIndent.Name = StringTable.ResolveString( -1879174878 );
 		this.tsbIndent.Size = new Size( 23, 22 );
@@ -2098,7 +2098,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbUnindent.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbUnindent.Enabled = false;
-		this.tsbUnindent.Image = ImageResources.GetBitmap19();
+		this.tsbUnindent.Image = ImageResources.GetUnindentBitmap();
 		this.tsbUnindent.ImageTransparentColor = Color.Magenta;
 		this.tsbUnindent.Name = StringTable.ResolveString( -1879174449 );
 		this.tsbUnindent.Size = new Size( 23, 22 );
@@ -2109,7 +2109,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbComment.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbComment.Enabled = false;
-		this.tsbComment.Image = ImageResources.GetBitmap02();
+		this.tsbComment.Image = ImageResources.GetCommentBitmap();
 		this.tsbComment.ImageTransparentColor = Color.Magenta;
 		this.tsbComment.Name = StringTable.ResolveString( -1879174432 );
 		this.tsbComment.Size = new Size( 23, 22 );
@@ -2120,7 +2120,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbUncomment.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbUncomment.Enabled = false;
-		this.tsbUncomment.Image = ImageResources.GetBitmap17();
+		this.tsbUncomment.Image = ImageResources.GetUncommentBitmap();
 		this.tsbUncomment.ImageTransparentColor = Color.Magenta;
 		this.tsbUncomment.Name = StringTable.ResolveString( -1879174415 );
 		this.tsbUncomment.Size = new Size( 23, 22 );
@@ -2131,7 +2131,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbAlignColumns.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbAlignColumns.Enabled = false;
-		this.tsbAlignColumns.Image = ImageResources.GetBitmap07();
+		this.tsbAlignColumns.Image = ImageResources.GetFormatColumnsBitmap();
 		this.tsbAlignColumns.ImageTransparentColor = Color.Magenta;
 		this.tsbAlignColumns.Name = StringTable.ResolveString( -1879174508 );
 		this.tsbAlignColumns.Size = new Size( 23, 22 );
@@ -2142,7 +2142,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbFontSettings.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbFontSettings.Enabled = false;
-		this.tsbFontSettings.Image = ImageResources.GetBitmap20();
+		this.tsbFontSettings.Image = ImageResources.GetZoomBitmap();
 		this.tsbFontSettings.ImageTransparentColor = Color.Magenta;
 		this.tsbFontSettings.Name = StringTable.ResolveString( -1879174564 );
 		this.tsbFontSettings.Size = new Size( 23, 22 );
@@ -2153,7 +2153,7 @@ public sealed class MainForm : Form
 		// 
 		this.tsbCompile.DisplayStyle = ToolStripItemDisplayStyle.Image;
 		this.tsbCompile.Enabled = false;
-		this.tsbCompile.Image = ImageResources.GetBitmap03();
+		this.tsbCompile.Image = ImageResources.GetCompileBitmap();
 		this.tsbCompile.ImageTransparentColor = Color.Magenta;
 		this.tsbCompile.Name = StringTable.ResolveString( -1879174540 );
 		this.tsbCompile.Size = new Size( 23, 22 );
@@ -2200,7 +2200,7 @@ public sealed class MainForm : Form
 		// 
 		// saveToolStripMenuItem1
 		// 
-		this.saveToolStripMenuItem1.Image = ImageResources.GetBitmap14();
+		this.saveToolStripMenuItem1.Image = ImageResources.GetSaveBitmap();
 		this.saveToolStripMenuItem1.Name = StringTable.ResolveString( -1879174196 );
 		this.saveToolStripMenuItem1.ShortcutKeys = Keys.S | Keys.Control;
 		this.saveToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2209,7 +2209,7 @@ public sealed class MainForm : Form
 		// 
 		// saveAllToolStripMenuItem1
 		// 
-		this.saveAllToolStripMenuItem1.Image = ImageResources.GetBitmap15();
+		this.saveAllToolStripMenuItem1.Image = ImageResources.GetSaveAllBitmap();
 		this.saveAllToolStripMenuItem1.Name = StringTable.ResolveString( -1879174191 );
 		this.saveAllToolStripMenuItem1.ShortcutKeys = Keys.S | Keys.Shift | Keys.Control;
 		this.saveAllToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2218,7 +2218,7 @@ public sealed class MainForm : Form
 		// 
 		// undoToolStripMenuItem1
 		// 
-		this.undoToolStripMenuItem1.Image = ImageResources.GetBitmap18();
+		this.undoToolStripMenuItem1.Image = ImageResources.GetUndoBitmap();
 		this.undoToolStripMenuItem1.Name = StringTable.ResolveString( -1879174263 );
 		this.undoToolStripMenuItem1.ShortcutKeys = Keys.Z | Keys.Control;
 		this.undoToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2227,7 +2227,7 @@ public sealed class MainForm : Form
 		// 
 		// redoToolStripMenuItem1
 		// 
-		this.redoToolStripMenuItem1.Image = ImageResources.GetBitmap13();
+		this.redoToolStripMenuItem1.Image = ImageResources.GetRedoBitmap();
 		this.redoToolStripMenuItem1.Name = StringTable.ResolveString( -1879174242 );
 		this.redoToolStripMenuItem1.ShortcutKeys = Keys.Y | Keys.Control;
 		this.redoToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2236,7 +2236,7 @@ public sealed class MainForm : Form
 		// 
 		// cutToolStripMenuItem1
 		// 
-		this.cutToolStripMenuItem1.Image = ImageResources.GetBitmap05();
+		this.cutToolStripMenuItem1.Image = ImageResources.GetCutBitmap();
 		this.cutToolStripMenuItem1.Name = StringTable.ResolveString( -1879174237 );
 		this.cutToolStripMenuItem1.ShortcutKeys = Keys.X | Keys.Control;
 		this.cutToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2245,7 +2245,7 @@ public sealed class MainForm : Form
 		// 
 		// copyToolStripMenuItem1
 		// 
-		this.copyToolStripMenuItem1.Image = ImageResources.GetBitmap04();
+		this.copyToolStripMenuItem1.Image = ImageResources.GetCopyBitmap();
 		this.copyToolStripMenuItem1.Name = StringTable.ResolveString( -1879174217 );
 		this.copyToolStripMenuItem1.ShortcutKeys = Keys.C | Keys.Control;
 		this.copyToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2254,7 +2254,7 @@ public sealed class MainForm : Form
 		// 
 		// pasteToolStripMenuItem1
 		// 
-		this.pasteToolStripMenuItem1.Image = ImageResources.GetBitmap11();
+		this.pasteToolStripMenuItem1.Image = ImageResources.GetPasteBitmap();
 		this.pasteToolStripMenuItem1.Name = StringTable.ResolveString( -1879174308 );
 		this.pasteToolStripMenuItem1.ShortcutKeys = Keys.V | Keys.Control;
 		this.pasteToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2263,7 +2263,7 @@ public sealed class MainForm : Form
 		// 
 		// findToolStripMenuItem1
 		// 
-		this.findToolStripMenuItem1.Image = ImageResources.GetBitmap06();
+		this.findToolStripMenuItem1.Image = ImageResources.GetFindBitmap();
 		this.findToolStripMenuItem1.Name = StringTable.ResolveString( -1879174302 );
 		this.findToolStripMenuItem1.ShortcutKeys = Keys.F | Keys.Control;
 		this.findToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2272,7 +2272,7 @@ public sealed class MainForm : Form
 		// 
 		// gotoToolStripMenuItem1
 		// 
-		this.gotoToolStripMenuItem1.Image = ImageResources.GetBitmap08();
+		this.gotoToolStripMenuItem1.Image = ImageResources.GetGoToLineDialogBitmap();
 		this.gotoToolStripMenuItem1.Name = StringTable.ResolveString( -1879174386 );
 		this.gotoToolStripMenuItem1.ShortcutKeys = Keys.G | Keys.Control;
 		this.gotoToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2281,7 +2281,7 @@ public sealed class MainForm : Form
 		// 
 		// indentSelectedToolStripMenuItem1
 		// 
-		this.indentSelectedToolStripMenuItem1.Image = ImageResources.GetBitmap09();
+		this.indentSelectedToolStripMenuItem1.Image = ImageResources.GetIndentBitmap();
 		this.indentSelectedToolStripMenuItem1.Name = StringTable.ResolveString( -1879174381 );
 		this.indentSelectedToolStripMenuItem1.ShortcutKeys = Keys.T | Keys.Control;
 		this.indentSelectedToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2290,7 +2290,7 @@ public sealed class MainForm : Form
 		// 
 		// unindentSelectedToolStripMenuItem1
 		// 
-		this.unindentSelectedToolStripMenuItem1.Image = ImageResources.GetBitmap19();
+		this.unindentSelectedToolStripMenuItem1.Image = ImageResources.GetUnindentBitmap();
 		this.unindentSelectedToolStripMenuItem1.Name = StringTable.ResolveString( -1879174342 );
 		this.unindentSelectedToolStripMenuItem1.ShortcutKeys = Keys.T | Keys.Shift | Keys.Control;
 		this.unindentSelectedToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2299,7 +2299,7 @@ public sealed class MainForm : Form
 		// 
 		// commentToolStripMenuItem1
 		// 
-		this.commentToolStripMenuItem1.Image = ImageResources.GetBitmap02();
+		this.commentToolStripMenuItem1.Image = ImageResources.GetCommentBitmap();
 		this.commentToolStripMenuItem1.Name = StringTable.ResolveString( -1879167789 );
 		this.commentToolStripMenuItem1.ShortcutKeys = Keys.Q | Keys.Control;
 		this.commentToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2308,7 +2308,7 @@ public sealed class MainForm : Form
 		// 
 		// uncommentToolStripMenuItem1
 		// 
-		this.uncommentToolStripMenuItem1.Image = ImageResources.GetBitmap17();
+		this.uncommentToolStripMenuItem1.Image = ImageResources.GetUncommentBitmap();
 		this.uncommentToolStripMenuItem1.Name = StringTable.ResolveString( -1879167862 );
 		this.uncommentToolStripMenuItem1.ShortcutKeys = Keys.Q | Keys.Shift | Keys.Control;
 		this.uncommentToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2317,7 +2317,7 @@ public sealed class MainForm : Form
 		// 
 		// alignColumnsToolStripMenuItem1
 		// 
-		this.alignColumnsToolStripMenuItem1.Image = ImageResources.GetBitmap07();
+		this.alignColumnsToolStripMenuItem1.Image = ImageResources.GetFormatColumnsBitmap();
 		this.alignColumnsToolStripMenuItem1.Name = StringTable.ResolveString( -1879167835 );
 		this.alignColumnsToolStripMenuItem1.ShortcutKeys = Keys.B | Keys.Control;
 		this.alignColumnsToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2326,7 +2326,7 @@ public sealed class MainForm : Form
 		// 
 		// fontSettingsToolStripMenuItem1
 		// 
-		this.fontSettingsToolStripMenuItem1.Image = ImageResources.GetBitmap20();
+		this.fontSettingsToolStripMenuItem1.Image = ImageResources.GetZoomBitmap();
 		this.fontSettingsToolStripMenuItem1.Name = StringTable.ResolveString( -1879167899 );
 		this.fontSettingsToolStripMenuItem1.ShortcutKeys = Keys.F8;
 		this.fontSettingsToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2335,7 +2335,7 @@ public sealed class MainForm : Form
 		// 
 		// compileToolStripMenuItem1
 		// 
-		this.compileToolStripMenuItem1.Image = ImageResources.GetBitmap03();
+		this.compileToolStripMenuItem1.Image = ImageResources.GetCompileBitmap();
 		this.compileToolStripMenuItem1.Name = StringTable.ResolveString( -1879167959 );
 		this.compileToolStripMenuItem1.ShortcutKeys = Keys.F9;
 		this.compileToolStripMenuItem1.Size = new Size( 267, 22 );
@@ -2378,7 +2378,7 @@ public sealed class MainForm : Form
 		// 
 		// gotoNextLabelToolStripMenuItem1
 		// 
-		this.gotoNextLabelToolStripMenuItem1.Image = ImageResources.GetBitmap10();
+		this.gotoNextLabelToolStripMenuItem1.Image = ImageResources.GetNextLabelBitmap();
 		this.gotoNextLabelToolStripMenuItem1.Name = StringTable.ResolveString( -1879167535 );
 		this.gotoNextLabelToolStripMenuItem1.ShortcutKeyDisplayString = string.Empty;
 		this.gotoNextLabelToolStripMenuItem1.ShortcutKeys = Keys.M | Keys.Control;
@@ -2388,7 +2388,7 @@ public sealed class MainForm : Form
 		// 
 		// gotoPreviousLabelToolStripMenuItem1
 		// 
-		this.gotoPreviousLabelToolStripMenuItem1.Image = ImageResources.GetBitmap12();
+		this.gotoPreviousLabelToolStripMenuItem1.Image = ImageResources.GetPreviousLabelBitmap();
 		this.gotoPreviousLabelToolStripMenuItem1.Name = StringTable.ResolveString( -1879167490 );
 		this.gotoPreviousLabelToolStripMenuItem1.ShortcutKeys = Keys.M | Keys.Shift | Keys.Control;
 		this.gotoPreviousLabelToolStripMenuItem1.Size = new Size( 267, 22 );
