@@ -8,7 +8,7 @@ using ICSharpCode.AvalonEdit.Folding;
 /// <summary>
 /// Folding strategy for paired block delimiters
 /// </summary>
-sealed partial class BlockFoldingStrategy : AbstractFoldingStrategy
+sealed class BlockFoldingStrategy : AbstractFoldingStrategy
 {
     public override IEnumerable<NewFolding> CreateNewFoldings(TextDocument document, out int firstErrorOffset)
     {
@@ -21,8 +21,7 @@ sealed partial class BlockFoldingStrategy : AbstractFoldingStrategy
 
         foreach (var line in document.Lines)
         {
-            string txt;
-            txt = document.Text.Substring(line.Offset, line.Length).TrimStart().ToLowerInvariant();
+            string txt = document.Text.Substring(line.Offset, line.Length).TrimStart().ToLowerInvariant();
             try
             {
                 if (txt.StartsWith(StringTable.ResolveString(-1879175461)) || txt.StartsWith(StringTable.ResolveString(-1879175510)))
@@ -55,7 +54,7 @@ sealed partial class BlockFoldingStrategy : AbstractFoldingStrategy
         return newFoldings;
     }
 
-    private sealed partial class OpenBlock
+    private sealed class OpenBlock
     {
         private int m_offset;
         private BlockKind m_kind;

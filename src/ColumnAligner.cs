@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 #region Column Alignment
 
-internal static partial class ColumnAligner
+internal static class ColumnAligner
 {
     public static List<string> AlignColumns(List<string> src)
     {
@@ -22,7 +22,7 @@ internal static partial class ColumnAligner
 
         // correct line Indents
         int maxComment = 0;
-        List<string> new_source = new List<string>();
+        List<string> newSource = new List<string>();
         foreach (var line in lines)
         {
             string newline = string.Empty;
@@ -39,25 +39,25 @@ internal static partial class ColumnAligner
                     prev = line[i];
                 }
             }
-            new_source.Add(newline.TrimEnd());
-            Line l1 = new Line(newline);
-            if (l1.Count > 1 && l1[l1.Count - 1].IsComment && l1[l1.Count - 1].Pos > maxComment) maxComment = l1[l1.Count - 1].Pos;
+            newSource.Add(newline.TrimEnd());
+            Line aligned = new Line(newline);
+            if (aligned.Count > 1 && aligned[aligned.Count - 1].IsComment && aligned[aligned.Count - 1].Pos > maxComment) maxComment = aligned[aligned.Count - 1].Pos;
         }
 
         // align comments
-        for (int i = 0; i < new_source.Count; i++)
+        for (int i = 0; i < newSource.Count; i++)
         {
-            Line l1 = new Line(new_source[i]);
-            if (l1.Count > 1 && l1[l1.Count - 1].IsComment)
-                new_source[i] = new_source[i].Insert(l1[l1.Count - 1].Pos, new string(' ', maxComment - l1[l1.Count - 1].Pos));
+            Line aligned = new Line(newSource[i]);
+            if (aligned.Count > 1 && aligned[aligned.Count - 1].IsComment)
+                newSource[i] = newSource[i].Insert(aligned[aligned.Count - 1].Pos, new string(' ', maxComment - aligned[aligned.Count - 1].Pos));
         }
 
-        return new_source;
+        return newSource;
     }
 
     #region Implementation
 
-    private sealed partial class Line
+    private sealed class Line
     {
         private List<Token> m_tokens = new List<Token>();
 
@@ -134,7 +134,7 @@ internal static partial class ColumnAligner
         }
     }
 
-    private sealed partial class Token
+    private sealed class Token
     {
         // Z80 mnemonics and assembler directives (their operands follow after one space)
         private static readonly HashSet<string> directives = new HashSet<string>(new string[] {

@@ -1,33 +1,33 @@
 using System.Collections.Generic;
 using System.Diagnostics;
 
-internal sealed partial class CommandRunner {
+internal sealed class CommandRunner {
   private List<string> logs = new List<string>();
   private int exitCode = 0;
 
-  public CommandRunner(string exe, string args, string wd) {
-    Process prc = new Process();
-    prc.StartInfo.FileName = exe;
-    prc.StartInfo.Arguments = args;
-    prc.StartInfo.WorkingDirectory = wd;
-    prc.StartInfo.CreateNoWindow = true;
-    prc.StartInfo.UseShellExecute = false;
-    prc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-    prc.StartInfo.RedirectStandardError = true;
-    prc.StartInfo.RedirectStandardOutput = true;
-    prc.OutputDataReceived += this.AddToLog;
-    prc.ErrorDataReceived += this.AddToLog;
+  public CommandRunner(string exe, string args, string workingDirectory) {
+    Process process = new Process();
+    process.StartInfo.FileName = exe;
+    process.StartInfo.Arguments = args;
+    process.StartInfo.WorkingDirectory = workingDirectory;
+    process.StartInfo.CreateNoWindow = true;
+    process.StartInfo.UseShellExecute = false;
+    process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+    process.StartInfo.RedirectStandardError = true;
+    process.StartInfo.RedirectStandardOutput = true;
+    process.OutputDataReceived += this.AddToLog;
+    process.ErrorDataReceived += this.AddToLog;
     try {
-      prc.Start();
+      process.Start();
     } catch (System.Exception ex) {
       this.logs.AddRange(string.Format("Could not run command.\n{0}\n{1}\n{2}", ex.Message, exe, args).Split('\n'));
       this.exitCode = -1;
       return;
     }
-    prc.BeginOutputReadLine();
-    prc.BeginErrorReadLine();
-    prc.WaitForExit();
-    this.exitCode = prc.ExitCode;
+    process.BeginOutputReadLine();
+    process.BeginErrorReadLine();
+    process.WaitForExit();
+    this.exitCode = process.ExitCode;
   }
 
   private void AddToLog(object sender, DataReceivedEventArgs e) {
@@ -41,7 +41,7 @@ internal sealed partial class CommandRunner {
   /// <summary>
   /// The exit code of the command; -1 when it could not be started.
   /// </summary>
-  public int Run() {
+  public int GetExitCode() {
     return this.exitCode;
   }
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 public sealed partial class EditorForm : Form {
   TextEditor editor;
-  FoldingManager fm;
+  FoldingManager foldingManager;
   private System.ComponentModel.IContainer components;
   private System.Windows.Forms.Integration.ElementHost elementHost;
   private SaveFileDialog saveFileDialog;
@@ -18,7 +18,7 @@ public sealed partial class EditorForm : Form {
     this.editor = new TextEditor();
     this.editor.Document.Changed += this.DocumentSelectionChanged;
     this.editor.TextArea.Caret.PositionChanged += this.DocumentSelectionChanged;
-    this.fm = FoldingManager.Install(this.editor.TextArea);
+    this.foldingManager = FoldingManager.Install(this.editor.TextArea);
     this.ApplySettings(Program.GetSettings());
     elementHost.Child = this.editor;
   }
@@ -28,7 +28,7 @@ public sealed partial class EditorForm : Form {
   }
 
   public FoldingManager GetFoldingManager() {
-    return this.fm;
+    return this.foldingManager;
   }
 
   /// <summary>

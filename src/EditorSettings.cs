@@ -77,7 +77,7 @@ public sealed class EditorSettings
                             EditorFontFamily(ColorHelper.ParseFontFamily(parts[1]));
                             break;
                         case 1:
-                            FontSize((double)int.Parse(parts[1]));
+                            FontSize(int.Parse(parts[1]));
                             break;
                         case 2:
                             FontItalic(ColorHelper.ParseBool(parts[1]));

@@ -99,7 +99,7 @@ public sealed class FontSettingsForm : Form
         useTabsCheckBox.Checked = Program.GetSettings().UseTabs();
         bracketBlockCheckBox.Checked = Program.GetSettings().BracketBlock();
 
-        indentSizeNumericUpDown.Value = (decimal)Program.GetSettings().IndentSize();
+        indentSizeNumericUpDown.Value = Program.GetSettings().IndentSize();
     }
     
     private void FontLabel_Click(object sender, EventArgs e)

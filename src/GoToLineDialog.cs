@@ -20,8 +20,8 @@ public sealed class GoToLineDialog : Form
     public GoToLineDialog()
     {
         InitializeComponent();
-        lineNumberUpDown.Maximum = (decimal)Program.GetEditorForm().GetTextEditor().LineCount;
-        lineNumberUpDown.Value = (decimal)Program.GetEditorForm().GetTextEditor().TextArea.Caret.Line;
+        lineNumberUpDown.Maximum = Program.GetEditorForm().GetTextEditor().LineCount;
+        lineNumberUpDown.Value = Program.GetEditorForm().GetTextEditor().TextArea.Caret.Line;
         firstMatchLines = FillMatchingLines(firstMatchRadioButton, firstMatchComboBox, StringTable.ResolveString(-1879178342));
         secondMatchLines = FillMatchingLines(secondMatchRadioButton, secondMatchComboBox, StringTable.ResolveString(-1879179132));
     }
@@ -81,10 +81,9 @@ public sealed class GoToLineDialog : Form
     private List<int> FillMatchingLines(RadioButton radioButton, ComboBox comboBox, string prefix)
     {
         List<int> lines = new List<int>();
-        string text;
         foreach (DocumentLine documentLine in Program.GetEditorForm().GetTextEditor().Document.Lines)
         {
-            text = Program.GetEditorForm().GetTextEditor().Document.GetText(documentLine.Offset, documentLine.Length).TrimStart();
+            string text = Program.GetEditorForm().GetTextEditor().Document.GetText(documentLine.Offset, documentLine.Length).TrimStart();
             if (text.Trim().ToLowerInvariant().StartsWith(prefix))
             {
                 comboBox.Items.Add(text);

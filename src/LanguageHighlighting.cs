@@ -2,7 +2,7 @@ using ICSharpCode.AvalonEdit.Highlighting;
 using System.Collections.Generic;
 using System.Windows.Media;
 
-internal sealed partial class LanguageHighlighting : IHighlightingDefinition {
+internal sealed class LanguageHighlighting : IHighlightingDefinition {
   private sealed class FixedColorBrush : HighlightingBrush {
     private Brush brush;
     public FixedColorBrush(Brush brush) { this.brush = brush; }

@@ -923,7 +923,7 @@ public sealed class MainForm : Form
 								( ( Program.GetSettings().OutputFolder().Length == 0 ) ? string.Empty : StringTable.ResolveString( -1879171596 ) + Program.GetSettings().OutputFolder() + "\"" );
 
 			CommandRunner commandRunner = new CommandRunner( compilerPath, arguments, Path.GetDirectoryName( source ) );
-			if ( commandRunner.Run() == -1 )
+			if ( commandRunner.GetExitCode() == -1 )
 				{
 				// Report error
 				messageOverlay.Close();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
 
-internal static partial class Program
+internal static class Program
 {
     private static EditorSettings settings;
     private static MainForm mainForm;
@@ -44,7 +44,7 @@ internal static partial class Program
         e.BringToForeground = true;
     }
 
-    public sealed partial class SingleInstanceApplication : WindowsFormsApplicationBase
+    public sealed class SingleInstanceApplication : WindowsFormsApplicationBase
     {
         private SingleInstanceApplication()
         {

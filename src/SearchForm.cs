@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-public sealed partial class SearchForm : Form {
+public sealed class SearchForm : Form {
   private System.ComponentModel.IContainer components;
   private TextBox textFind;
   private RadioButton allDocs;
@@ -23,7 +23,7 @@ public sealed partial class SearchForm : Form {
   private Button cancel;
   private GroupBox resultGroup;
   private Button copyText;
-  private List<SearchForm.SearchMatch> findResults = new List<SearchForm.SearchMatch>();
+  private List<SearchMatch> findResults = new List<SearchMatch>();
   public SearchForm() {
     InitializeComponent();
     if (Program.GetEditorForm().GetTextEditor().SelectionLength == 0) {
@@ -34,7 +34,7 @@ public sealed partial class SearchForm : Form {
   }
 
   private void FindTextTextChanged(object sender, EventArgs e) {
-    this.UpdateLabel();
+    this.FindAll();
   }
 
   private void SearchResultsClicked(object sender, EventArgs e) {
@@ -63,7 +63,7 @@ public sealed partial class SearchForm : Form {
 
   private void CopyTextClicked(object sender, EventArgs e) {
     string result = string.Empty;
-    foreach (SearchForm.SearchMatch findResult in this.GetSelectedList()) {
+    foreach (SearchMatch findResult in this.GetSelectedList()) {
       result += ($@"{findResult.GetText()}{Environment.NewLine}");
     }
     if (!string.IsNullOrEmpty(result)) {
@@ -73,8 +73,8 @@ public sealed partial class SearchForm : Form {
 
   private void ReplaceClicked(object sender, EventArgs e) {
     List<string> openFiles = new List<string>();
-    List<SearchForm.SearchMatch> filteredResults = new List<SearchForm.SearchMatch>();
-    foreach (SearchForm.SearchMatch selected in this.GetSelectedList()) {
+    List<SearchMatch> filteredResults = new List<SearchMatch>();
+    foreach (SearchMatch selected in this.GetSelectedList()) {
       if (openFiles.IndexOf(selected.GetFilename()) == -1) {
         openFiles.Add(selected.GetFilename());
       }
@@ -84,20 +84,20 @@ public sealed partial class SearchForm : Form {
     Regex reg = new Regex(this.GetSearchString());
     string replaceText = useRegex.Checked ? textReplaceText.Text : textReplaceText.Text.Replace("\\n", "\n");
     foreach (string filename in openFiles) {
-      EditorForm df = Program.GetMainForm().FindOpenDocumentByName(filename);
-      string text = df.GetTextEditor().Text;
-      foreach (SearchForm.SearchMatch selected in filteredResults) {
+      EditorForm editorForm = Program.GetMainForm().FindOpenDocumentByName(filename);
+      string text = editorForm.GetTextEditor().Text;
+      foreach (SearchMatch selected in filteredResults) {
         if (selected.GetFilename() == filename) {
           text = reg.Replace(text, replaceText, 1, selected.GetIndex());
         }
       }
-      df.GetTextEditor().Document.Replace(0, df.GetTextEditor().Document.TextLength, text);
-      if (df.Text == Program.GetEditorForm().Text) {
+      editorForm.GetTextEditor().Document.Replace(0, editorForm.GetTextEditor().Document.TextLength, text);
+      if (editorForm.Text == Program.GetEditorForm().Text) {
         Program.GetMainForm().UpdateModifiedStatus();
       }
     }
     MessageBox.Show($@"{filteredResults.Count} replacements made.", "Replace", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-    this.UpdateLabel();
+    this.FindAll();
   }
 
   private void CancelClicked(object sender, EventArgs e) {
@@ -107,7 +107,7 @@ public sealed partial class SearchForm : Form {
   private void FormFormClosed(object sender, FormClosedEventArgs e) {
     Program.GetListBox().Items.Clear();
     if (e.CloseReason == CloseReason.UserClosing) {
-      foreach (SearchForm.SearchMatch fr in this.GetSelectedList()) {
+      foreach (SearchMatch fr in this.GetSelectedList()) {
         Program.GetListBox().Items.Add(fr.GetPosition());
       }
     }
@@ -116,7 +116,7 @@ public sealed partial class SearchForm : Form {
   /// <summary>
   /// Finds all the occurrences of the search text using the selected options.
   /// </summary>
-  private void UpdateLabel() {
+  private void FindAll() {
     if (!string.IsNullOrEmpty(textFind.Text)) {
       this.searchResults.Items.Clear();
       this.findResults.Clear();
@@ -134,14 +134,14 @@ public sealed partial class SearchForm : Form {
     }
   }
 
-  private void FindInDocument(EditorForm df, string haystack, int offset) {
+  private void FindInDocument(EditorForm editorForm, string haystack, int offset) {
     try {
       Regex reg = new Regex(this.GetSearchString());
       foreach (Match m in reg.Matches(haystack)) {
-        var line = df.GetTextEditor().Document.GetLineByOffset(m.Index + offset);
-        var res = new SearchForm.SearchMatch(this.findResults.Count, df.Text, line.LineNumber,
+        var line = editorForm.GetTextEditor().Document.GetLineByOffset(m.Index + offset);
+        var res = new SearchMatch(this.findResults.Count, editorForm.Text, line.LineNumber,
                                               offset + (m.Index - line.Offset) + 1,
-                                              df.GetTextEditor().Text.Substring(line.Offset, line.Length),
+                                              editorForm.GetTextEditor().Text.Substring(line.Offset, line.Length),
                                               offset + m.Index);
         this.findResults.Add(res);
         this.searchResults.Items.Add(res.GetIndexedText());
@@ -380,15 +380,15 @@ public sealed partial class SearchForm : Form {
     this.PerformLayout();
   }
 
-  private sealed partial class SearchMatch {
-    private int index;
+  private sealed class SearchMatch {
+    private int listIndex;
     private string filename;
     private int lineNumber;
     private int charPos;
     private string lineText;
     private int overallIndex;
     public SearchMatch(int listIndex, string filename, int lineNumber, int charPos, string text, int index) {
-      this.index = listIndex;
+      this.listIndex = listIndex;
       this.filename = filename;
       this.lineNumber = lineNumber;
       this.charPos = charPos;
@@ -397,7 +397,7 @@ public sealed partial class SearchForm : Form {
     }
 
     public int GetListIndex() {
-      return this.index;
+      return this.listIndex;
     }
 
     public string GetFilename() {
