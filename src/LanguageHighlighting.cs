@@ -80,7 +80,7 @@ internal sealed class LanguageHighlighting : IHighlightingDefinition {
     return rule;
   }
 
-  #region INamedHighlightingDefinition implementation
+  #region IHighlightingDefinition implementation
   public HighlightingColor GetNamedColor(string name) {
     foreach (HighlightingColor color in this.namedHighlightingColors)
       if (color.Name == name)
