@@ -104,7 +104,8 @@ public sealed class FontSettingsForm : Form
     
     private void FontLabel_Click(object sender, EventArgs e)
     {
-        fontDialog.Font = new Font(fontNameLabel.Text, float.Parse(fontSizeLabel.Text), (fontItalicCheckBox.Checked? FontStyle.Italic : FontStyle.Regular) | (fontBoldCheckBox.Checked? FontStyle.Bold : FontStyle.Regular));
+        Font font = new Font(fontNameLabel.Text, float.Parse(fontSizeLabel.Text), (fontItalicCheckBox.Checked? FontStyle.Italic : FontStyle.Regular) | (fontBoldCheckBox.Checked? FontStyle.Bold : FontStyle.Regular));
+        fontDialog.Font = font;
 
         if (fontDialog.ShowDialog() == DialogResult.OK)
         {
@@ -113,6 +114,7 @@ public sealed class FontSettingsForm : Form
             fontItalicCheckBox.Checked = fontDialog.Font.Italic;
             fontBoldCheckBox.Checked = fontDialog.Font.Bold;
         }
+        font.Dispose();
     }
     private void ColorLabel_Click(object sender, EventArgs e)
     {

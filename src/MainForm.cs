@@ -1052,6 +1052,7 @@ public sealed class MainForm : Form
 		UpdateFoldingsTimer.Stop();
 
 		child.ShowDialog();
+		child.Dispose();
 
 		UpdateStatusTimer.Start();
 		UpdateFoldingsTimer.Start();

@@ -81,8 +81,13 @@ public sealed class SearchForm : Form {
       filteredResults.Add(selected);
     }
     filteredResults.Reverse();
-    Regex reg = new Regex(this.GetSearchString());
-    string replaceText = useRegex.Checked ? textReplaceText.Text : textReplaceText.Text.Replace("\\n", "\n");
+    Regex reg;
+    try {
+      reg = new Regex(this.GetSearchString());
+    } catch (ArgumentException) {
+      return;
+    }
+    string replaceText = useRegex.Checked ? textReplaceText.Text : textReplaceText.Text.Replace("\\n", "\n").Replace("$", "$$");
     foreach (string filename in openFiles) {
       EditorForm editorForm = Program.GetMainForm().FindOpenDocumentByName(filename);
       string text = editorForm.GetTextEditor().Text;
@@ -166,7 +171,7 @@ public sealed class SearchForm : Form {
 
   private string GetSearchString() {
     string wb = wholeText.Checked ? @"\b" : string.Empty;
-    return (matchCaseCheck.Checked ? @"(?-i)" : @"(?i)") + wb + (useRegex.Checked ? textFind.Text : Regex.Escape(textFind.Text)) + wb;
+    return (matchCaseCheck.Checked ? @"(?-i)" : @"(?i)") + wb + "(?:" + (useRegex.Checked ? textFind.Text : Regex.Escape(textFind.Text)) + ")" + wb;
   }
 
   protected override void Dispose(bool disposing) {
